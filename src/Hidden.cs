@@ -786,13 +786,13 @@ namespace TaltaRix
                 dataLen = 1;
 
                 // Here each entry is one byte and only the low length byte is used. With buf[3] =
-                // 101 that gives 98 entries, the ref read from buf[103] and the length from
-                // buf[100].
+                // 101 that gives 98 entries, the ref read from buf[100] and the length from
+                // buf[101], where button_FileSave_Click writes them.
                 countLen = (buf[3] + 1 - 4) / dataLen;
 
-                tRef = (sbyte)buf[4 + countLen + 1];
+                tRef = (sbyte)buf[countLen + 2];
 
-                tableLength = buf[countLen + 2];
+                tableLength = buf[countLen + 3];
             }
 
             main.Invoke(new StringSend(Numeric_Text_Set), new object[] { numericUpDown_TableRef, tRef.ToString("N2") });
@@ -808,7 +808,7 @@ namespace TaltaRix
                     
 
                     if (convTableGetValue > 4 || convTableGetValue < 0)
-                        tableGetValue = 0;
+                        convTableGetValue = 0;
                 }
                 else
                 {
@@ -1116,13 +1116,27 @@ namespace TaltaRix
 
         private void button_TableDL_Click(object sender, EventArgs e)
         {
-
-
+            ATT_Apply(label_Table_ATTDL.Text, numericUpDown10.Value);
         }
 
         private void button_TableUL_Click(object sender, EventArgs e)
         {
+            ATT_Apply(label_Table_ATTUL.Text, numericUpDown9.Value);
+        }
 
+        /// <summary>
+        /// Sends value × 10 for the path the label names: ATT_DL1–4 as Tordero_ATT_DL1–4
+        /// (0x9f–0xa2), ATT_UL1–4 as Tordero_ATT_UL1–4 (0xa3–0xa6).
+        /// </summary>
+        private void ATT_Apply(string path, decimal value)
+        {
+            Byte[] sendbuf = new byte[9];
+            short read = (Convert.ToInt16(value * 10));
+
+            sendbuf[1] = Convert.ToByte(Enum.Parse(typeof(Tordero_BootProtocol.DATATYPE), "Tordero_" + path));
+            sendbuf[5] = Convert.ToByte((read & 0xff00) >> 8);
+            sendbuf[6] = Convert.ToByte(read & 0x00ff);
+            User_Frame_Send(sendbuf);
         }
 
         public void GridViewExcel(DataGridView grid)
@@ -1234,6 +1248,50 @@ namespace TaltaRix
 
 
                 AutoClosingMessageBox.Show("Save Success", "알림", 100);
+            }
+            catch (Exception e)
+            {
+                String errorMsg;
+                errorMsg = "Error: ";
+                errorMsg = errorMsg + e.Message;
+                errorMsg = errorMsg + " Line: ";
+                errorMsg = errorMsg + e.Source;
+
+                MessageBox.Show(errorMsg, "Error");
+            }
+        }
+
+        /// <summary>
+        /// The reverse of GridViewExcel: column B from row 2 down goes back into column 1 of the
+        /// grid, one cell for each row the grid has. The workbook is closed without saving.
+        /// </summary>
+        public void ReadExcelData(string filePath)
+        {
+            Microsoft.Office.Interop.Excel.Application excel;
+
+            Microsoft.Office.Interop.Excel._Workbook workbook;
+
+            Microsoft.Office.Interop.Excel._Worksheet worksheet;
+
+            object misValue = Type.Missing;
+
+            try
+            {
+                excel = new Microsoft.Office.Interop.Excel.Application();
+                excel.Visible = false;
+
+                workbook = excel.Workbooks.Open(filePath);
+
+                worksheet = workbook.ActiveSheet;
+
+                object[,] objData = (object[,])worksheet.get_Range("B2", "B" + (dataGridView_TableSetting.RowCount + 1)).Value2;
+
+                for (int i = 0; i < dataGridView_TableSetting.RowCount; i++)
+                {
+                    dataGridView_TableSetting[1, i].Value = objData[i + 1, 1];
+                }
+
+                workbook.Close(false, misValue, misValue);
             }
             catch (Exception e)
             {
@@ -1424,12 +1482,6 @@ namespace TaltaRix
             if (e.KeyCode == Keys.Return)
             {
                 Byte[] sendbuf = new byte[9];
-                sendbuf[0] = TORDERO_HEADER;
-
-                sendbuf[2] = Convert.ToByte(0);
-                sendbuf[3] = Convert.ToByte(6);
-                sendbuf[4] = 0x07;
-
 
 
                 if (value.Name == "numericUpDown_Temp_Threshold" ||
@@ -1604,14 +1656,7 @@ namespace TaltaRix
                         break;
                 }
 
-                Crc16 crc_get = new Crc16();
-                // The CRC count of 6 matches the length in sendbuf[3]; the CRC takes bytes 7–8.
-                UInt16 crcget = (crc_get.CRC16_Generate(sendbuf, Convert.ToByte(6)));
-                sendbuf[7] = Convert.ToByte((crcget & 0xFF00) >> 8);
-                sendbuf[8] = Convert.ToByte((crcget & 0x00FF));
-
-                ((TaltaRix)Owner).serial.Serial_DataSend(sendbuf, sendbuf.Length);
-                ((TaltaRix)Owner).ReqTimer_Cnt = 0;
+                User_Frame_Send(sendbuf);
             }
 
             else if (e.KeyCode == Keys.Escape)
@@ -1622,6 +1667,28 @@ namespace TaltaRix
             {
 
             }
+        }
+
+        /// <summary>
+        /// Completes and sends a 9-byte setting frame whose command (byte 1) and value (bytes
+        /// 5–6) are set: header, length 6, 0x07, then the CRC over 6 bytes in bytes 7–8.
+        /// </summary>
+        private void User_Frame_Send(Byte[] sendbuf)
+        {
+            sendbuf[0] = TORDERO_HEADER;
+
+            sendbuf[2] = Convert.ToByte(0);
+            sendbuf[3] = Convert.ToByte(6);
+            sendbuf[4] = 0x07;
+
+            Crc16 crc_get = new Crc16();
+            // The CRC count of 6 matches the length in sendbuf[3]; the CRC takes bytes 7–8.
+            UInt16 crcget = (crc_get.CRC16_Generate(sendbuf, Convert.ToByte(6)));
+            sendbuf[7] = Convert.ToByte((crcget & 0xFF00) >> 8);
+            sendbuf[8] = Convert.ToByte((crcget & 0x00FF));
+
+            ((TaltaRix)Owner).serial.Serial_DataSend(sendbuf, sendbuf.Length);
+            ((TaltaRix)Owner).ReqTimer_Cnt = 0;
         }
 
         public void TableCurrentOutputSetting()

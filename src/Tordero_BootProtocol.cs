@@ -215,7 +215,6 @@ namespace TaltaRix
             UInt16 temp_check;
             byte[] temp_data = new byte[TORDERO_RESET_LENGTH];
 
-            temp_check = crc16.CRC16_Generate(temp_data, length);
             // Throws InvalidCastException if the argument is not a Serial.
             this.serial = (Serial)serial;
 
@@ -223,8 +222,9 @@ namespace TaltaRix
             temp_data[1] = (int)DATATYPE.TORDERO_SOFTWARERESET;
             temp_data[2] = Convert.ToByte((length & 0xFF00));
             temp_data[3] = Convert.ToByte((length & 0x00FF));
-            temp_data[5] = 0;
-            temp_data[6] = Convert.ToByte((temp_check & 0x00FF));
+            // The CRC covers the first length bytes, so it follows the header, type and length.
+            temp_check = crc16.CRC16_Generate(temp_data, length);
+            temp_data[5] = Convert.ToByte((temp_check & 0xFF00) >> 8);
             temp_data[6] = Convert.ToByte((temp_check & 0x00FF));
             temp_data[7] = TORDERO_TAILER;
 

@@ -194,9 +194,10 @@ namespace TaltaRix
             }
             else
             {
-                // Anything other than ACK or BootStart rewinds the read position to where the last
-                // chunk started, so the same 250 bytes are sent again.
+                // Anything other than ACK or BootStart rewinds the read position and the chunk
+                // count to where the last chunk started, so the same 250 bytes are sent again.
                 FirmSendingcnt = PreFirmSendingcnt;
+                FirmCurrcnt--;
 
                 if (FirmCurrcnt != FirmTotalcnt)
                 {

@@ -1,0 +1,153 @@
+using System;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Xunit;
+
+namespace TaltaRix.Tests
+{
+    /// <summary>The jobs that talk to the unit, through the pty and the unit's stand-in.</summary>
+    [Collection("ui")]
+    public class SerialTests
+    {
+        private readonly Fixture ui;
+
+        public SerialTests(Fixture ui)
+        {
+            this.ui = ui;
+            ui.Open(Fixture.AppPort);
+            if (!ui.On(() => ui.Main.OwnedForms.Any(f => f.Name == "Hidden" && f.Visible)))
+                ui.On(() => ui.Find<Button>("button_Hidden").PerformClick());
+        }
+
+        private string Sent(int from)
+        {
+            return ui.UnitOut().Substring(from);
+        }
+
+        private static string Hex(params byte[] frame)
+        {
+            return BitConverter.ToString(frame).Replace('-', ' ');
+        }
+
+        [Fact]
+        public void StatusPollShowsTheUnitsDetValues()
+        {
+            Fixture.Wait(() => ui.On(() => ui.Main.textBox_DET_DL1.Text) == "1.234");
+            Assert.Equal("3.500", ui.On(() => ui.Main.textBox_DET_UL4.Text));
+        }
+
+        [Fact]
+        public void DebugWindowLogsTrafficAndSendsTypedText()
+        {
+            int from = ui.UnitOut().Length;
+            ui.On(() => ui.Find<Button>("button_Debug").PerformClick());
+            RichTextBox log = ui.Find<RichTextBox>("tbReceived");
+            ui.On(() => ui.Find<RadioButton>("radioButton_hex").Checked = true);
+            ui.On(() => ui.Find<TextBox>("textBox_senddata").Text = "hello");
+            ui.On(() => ui.Find<Button>("button_Send").PerformClick());
+
+            Fixture.Wait(() => Sent(from).Contains("68 65 6C 6C 6F"));
+            Fixture.Wait(() => ui.On(() => log.Text).Contains("[RX]BE 77 00 47"));
+            Assert.Contains("[TX]68 65 6C 6C 6F", ui.On(() => log.Text));
+        }
+
+        /// <summary>Writes the table, reads another one, then this one again, as the boxes show them.</summary>
+        private DataGridView WriteAndReadBack(string table, string other, decimal tableRef, decimal length, params string[] values)
+        {
+            ComboBox name = ui.Find<ComboBox>("comboBox_TableName");
+            DataGridView grid = ui.Find<DataGridView>("dataGridView_TableSetting");
+            NumericUpDown refBox = ui.Find<NumericUpDown>("numericUpDown_TableRef");
+            NumericUpDown lengthBox = ui.Find<NumericUpDown>("numericUpDown_TableLength");
+
+            ui.On(() => name.SelectedItem = table);
+            ui.On(() =>
+            {
+                for (int i = 0; i < values.Length; i++)
+                    grid[1, i].Value = values[i];
+                refBox.Value = tableRef;
+                lengthBox.Value = length;
+                ui.Find<Button>("button_FileSave").PerformClick();
+            });
+            ui.On(() => name.SelectedItem = other);
+            Fixture.Wait(() => ui.On(() => decimal.Parse(refBox.Text) == 0 && decimal.Parse(lengthBox.Text) == 0));
+            ui.On(() => name.SelectedItem = table);
+            Fixture.Wait(() => ui.On(() => decimal.Parse(refBox.Text) == tableRef && decimal.Parse(lengthBox.Text) == length));
+            return grid;
+        }
+
+        [Fact]
+        public void DetTableWrittenIsReadBackWithOutOfRangeEntriesAsZero()
+        {
+            DataGridView grid = WriteAndReadBack("DET_DL1", "DET_DL2", 7, 33, "1.5", "5", "2.25");
+            Chart chart = ui.Find<Chart>("chart_Table");
+
+            Assert.Equal(new[] { "1.500", "0.000", "2.250" }, ui.On(() => Enumerable.Range(0, 3).Select(i => grid[1, i].Value.ToString()).ToArray()));
+            Fixture.Wait(() => ui.On(() => chart.Series[0].Points.Count == 33 && chart.Series[0].Points[0] == 1.5));
+        }
+
+        [Fact]
+        public void AttAndTempTablesReadBackTheirRefAndLength()
+        {
+            DataGridView grid = WriteAndReadBack("ATT_UL2", "ATT_DL1", 5, 64, "3.5");
+            Assert.Equal("3.500", ui.On(() => grid[1, 0].Value.ToString()));
+
+            grid = WriteAndReadBack("TEMP_DL3", "TEMP_DL1", -10, 14, "1.25");
+            Assert.Equal("1.250", ui.On(() => grid[1, 0].Value.ToString()));
+        }
+
+        [Fact]
+        public void SettingFramesReachTheUnit()
+        {
+            int from = ui.UnitOut().Length;
+            NumericUpDown agc = ui.Find<NumericUpDown>("numericUpDown_DLI_AGC_Threshold");
+            ui.On(() => agc.Value = -15);
+            ui.Key(agc, Keys.Return);
+            ui.On(() =>
+            {
+                ui.Find<TextBox>("textBox_SerialNumber").Text = "AB";
+                ui.Find<TextBox>("textBox_PcbVersion").Text = "1.2";
+                ui.Find<Button>("button_SerialNumverSet").PerformClick();
+                ui.Find<Button>("button_PCBVersionSet").PerformClick();
+                ui.Find<Button>("button_ManufactureSet").PerformClick();
+                ui.Find<Button>("button_ZeroWrite").PerformClick();
+                ui.Find<RadioButton>("radioButton_ATT3").Checked = true;
+                ui.Find<NumericUpDown>("numericUpDown10").Value = 12.5m;
+                ui.Find<Button>("button_TableDL").PerformClick();
+            });
+
+            byte[] apply = { 0xBE, 0xA1, 0x00, 0x06, 0x07, 0x00, 0x7D, 0, 0 };
+            ushort crc = new Crc16().CRC16_Generate(apply, 6);
+            apply[7] = (byte)(crc >> 8);
+            apply[8] = (byte)crc;
+            string date = DateTime.Now.ToString("yyMMdd");
+            foreach (string frame in new[] { "BE 89 00 06 07 FF 6A", "BE B8 00 18 05 41 42 20", "BE B7 00 06 05 01 02",
+                                             "BE B9 00 07 05 " + date.Substring(0, 2) + " " + date.Substring(2, 2) + " " + date.Substring(4, 2),
+                                             "BE 78 00 04 05", Hex(apply) })
+                Fixture.Wait(() => Sent(from).Contains(frame));
+        }
+
+        [Fact]
+        public void FirmwareUpdateGivesTheUnitTheFileAndCancelSendsNothing()
+        {
+            string file = Path.GetTempFileName();
+            byte[] firmware = new byte[30100];
+            new Random(1).NextBytes(firmware);
+            File.WriteAllBytes(file, firmware);
+
+            ui.Update(file);
+            Fixture.Wait(() => File.ReadAllBytes(ui.ImagePath).Length == firmware.Length, 60000);
+            Assert.Equal(firmware, File.ReadAllBytes(ui.ImagePath));
+            Fixture.Wait(() => !ui.On(() => ui.Main.OwnedForms.Concat(Application.OpenForms.Cast<Form>()).Any(f => f is Download_bar && f.Visible)));
+
+            RichTextBox log = ui.Find<RichTextBox>("tbReceived");
+            int resets = ui.On(() => log.Text.Split('\n').Count(l => l.StartsWith("[TX]BE 00")));
+            ui.Update(null);
+            Fixture.Wait(() => ui.On(() => !Application.OpenForms.Cast<Form>().Any(f => f.Text == "업데이터 파일 탐색기")));
+            System.Threading.Thread.Sleep(500);
+            Assert.Equal(resets, ui.On(() => log.Text.Split('\n').Count(l => l.StartsWith("[TX]BE 00"))));
+        }
+    }
+}
