@@ -173,8 +173,9 @@ namespace TaltaRix
 
             Tordero_BootProtocol.Tordero_RF_Status_Get(this, main_form, frame);
 
+            // The update drives its progress window, so its replies are handled on the UI thread.
             if (fileDownload != null)
-                fileDownload.Termianl__Operate(frame);
+                Main_Invoke(() => fileDownload.Termianl__Operate(frame));
         }
     }
 }

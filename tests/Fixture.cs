@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -47,6 +48,8 @@ namespace TaltaRix.Tests
 
         public static Process Pair(string one, string other)
         {
+            File.Delete(one);
+            File.Delete(other);
             Process pair = Process.Start(new ProcessStartInfo("socat",
                 $"pty,raw,echo=0,link={one} pty,raw,echo=0,link={other}") { UseShellExecute = false });
             Wait(() => File.Exists(one) && File.Exists(other));

@@ -56,5 +56,25 @@ namespace TaltaRix.Tests
             ui.On(() => ui.Find<Button>("button_Hidden").PerformClick());
             Assert.True(ui.On(() => ui.Form("Debug").Visible && ui.Form("Hidden").Visible));
         }
+
+        [Fact]
+        public void TableSavedAsExcelLoadsBack()
+        {
+            ShowHidden();
+            DataGridView grid = ui.Find<DataGridView>("dataGridView_TableSetting");
+            ui.On(() => ui.Find<ComboBox>("comboBox_TableName").SelectedItem = "DET_UL3");
+            ui.On(() =>
+            {
+                grid[1, 0].Value = "1.25";
+                grid[1, 45].Value = "0.5";
+                ui.Find<Button>("button_ExcelSave").PerformClick();
+                grid[1, 0].Value = "0";
+                grid[1, 45].Value = "0";
+                ui.Find<Button>("button_ExcelLoad").PerformClick();
+            });
+
+            Assert.Equal("1.25", ui.On(() => grid[1, 0].Value.ToString()));
+            Assert.Equal("0.5", ui.On(() => grid[1, 45].Value.ToString()));
+        }
     }
 }
