@@ -1251,14 +1251,19 @@ namespace TaltaRix
             }
             catch (Exception e)
             {
-                String errorMsg;
-                errorMsg = "Error: ";
-                errorMsg = errorMsg + e.Message;
-                errorMsg = errorMsg + " Line: ";
-                errorMsg = errorMsg + e.Source;
-
-                MessageBox.Show(errorMsg, "Error");
+                ExcelErrorShow(e);
             }
+        }
+
+        private void ExcelErrorShow(Exception e)
+        {
+            String errorMsg;
+            errorMsg = "Error: ";
+            errorMsg = errorMsg + e.Message;
+            errorMsg = errorMsg + " Line: ";
+            errorMsg = errorMsg + e.Source;
+
+            MessageBox.Show(errorMsg, "Error");
         }
 
         /// <summary>
@@ -1295,13 +1300,7 @@ namespace TaltaRix
             }
             catch (Exception e)
             {
-                String errorMsg;
-                errorMsg = "Error: ";
-                errorMsg = errorMsg + e.Message;
-                errorMsg = errorMsg + " Line: ";
-                errorMsg = errorMsg + e.Source;
-
-                MessageBox.Show(errorMsg, "Error");
+                ExcelErrorShow(e);
             }
         }
 

@@ -136,9 +136,9 @@ namespace TaltaRix.Tests
 
         public void Dispose()
         {
+            // The main window goes with the test host: Hidden's plot thread would Invoke on it after a close.
             unit.Close();
             socat.Kill();
-            On(() => Main.Close());
         }
     }
 

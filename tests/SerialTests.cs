@@ -33,10 +33,13 @@ namespace TaltaRix.Tests
         }
 
         [Fact]
-        public void StatusPollShowsTheUnitsDetValues()
+        public void StatusPollShowsTheUnitsDetValuesAlsoAsCurrentOutput()
         {
             Fixture.Wait(() => ui.On(() => ui.Main.textBox_DET_DL1.Text) == "1.234");
             Assert.Equal("3.500", ui.On(() => ui.Main.textBox_DET_UL4.Text));
+
+            ui.On(() => ui.Find<ComboBox>("comboBox_TableName").SelectedItem = "DET_UL4");
+            Fixture.Wait(() => ui.On(() => ui.Find<NumericUpDown>("numericUpDown_CurrentOutput").Text) == "3.500");
         }
 
         [Fact]
