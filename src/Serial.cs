@@ -20,6 +20,11 @@ namespace TaltaRix
         private const byte TORDERO_HEADER = 0xbe;
         private const byte TORDERO_FIX_DATA_LENGTH = 4;
 
+        /// <summary>
+        /// The reader wakes this often (ms) to see whether its port was closed.
+        /// </summary>
+        private const int READ_TIMEOUT = 200;
+
         private SerialPort port = new SerialPort();
         private Thread readThread;
 
@@ -32,36 +37,32 @@ namespace TaltaRix
         {
             this.main_form = main_form;
             this.debug = debug;
-
-            port.BaudRate = 115200;
-            port.DataBits = 8;
-            port.Parity = Parity.None;
-            port.StopBits = StopBits.One;
         }
 
         /// <summary>
-        /// Opens portName, closing the port that was open before. An error is shown and false
-        /// returned.
+        /// Opens portName, closing the port that was open before; each port has its own reader
+        /// thread. An error is shown and the program goes on.
         /// </summary>
-        public bool Serial_Open(string portName)
+        public void Serial_Open(string portName)
         {
             try
             {
-                if (port.IsOpen)
-                    port.Close();
+                // The old reader ends before the new port can get its file descriptor.
+                port.Close();
+                if (readThread != null)
+                    readThread.Join();
 
-                port.PortName = portName;
+                port = new SerialPort(portName, 115200, Parity.None, 8, StopBits.One);
+                port.ReadTimeout = READ_TIMEOUT;
                 port.Open();
 
                 readThread = new Thread(Serial_Read);
                 readThread.IsBackground = true;
                 readThread.Start(port);
-                return true;
             }
             catch (Exception exe)
             {
                 MessageBox.Show(exe.Message);
-                return false;
             }
         }
 
@@ -131,6 +132,10 @@ namespace TaltaRix
                 try
                 {
                     count = readPort.Read(read, 0, read.Length);
+                }
+                catch (TimeoutException)
+                {
+                    continue;
                 }
                 catch
                 {
