@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
 using System.Text;
@@ -124,7 +125,7 @@ namespace TaltaRix
         {
             SerialPort readPort = (SerialPort)open;
             byte[] read = new byte[4096];
-            byte[] received = new byte[0];
+            List<byte> received = new List<byte>();
 
             while (readPort.IsOpen)
             {
@@ -141,26 +142,22 @@ namespace TaltaRix
                 {
                     return;
                 }
-                received = received.Concat(read.Take(count)).ToArray();
+                received.AddRange(read.Take(count));
 
                 while (true)
                 {
-                    int start = Array.IndexOf(received, TORDERO_HEADER);
-                    if (start < 0)
-                    {
-                        received = new byte[0];
-                        break;
-                    }
-                    received = received.Skip(start).ToArray();
-                    if (received.Length < TORDERO_FIX_DATA_LENGTH)
+                    // Bytes before a header are dropped.
+                    int start = received.IndexOf(TORDERO_HEADER);
+                    received.RemoveRange(0, start < 0 ? received.Count : start);
+                    if (received.Count < TORDERO_FIX_DATA_LENGTH)
                         break;
 
                     int length = (received[2] << 8 | received[3]) + TORDERO_FIX_DATA_LENGTH;
-                    if (received.Length < length)
+                    if (received.Count < length)
                         break;
 
-                    byte[] frame = received.Take(length).ToArray();
-                    received = received.Skip(length).ToArray();
+                    byte[] frame = received.GetRange(0, length).ToArray();
+                    received.RemoveRange(0, length);
                     Serial_Frame(frame);
                 }
             }

@@ -91,6 +91,13 @@ namespace TaltaRix.Tests
             On(() => onKeyDown.Invoke(control, new object[] { new KeyEventArgs(key) }));
         }
 
+        /// <summary>Opens the Hidden window through its button, unless it is open.</summary>
+        public void ShowHidden()
+        {
+            if (!On(() => Main.OwnedForms.Any(f => f.Name == "Hidden" && f.Visible)))
+                On(() => Find<Button>("button_Hidden").PerformClick());
+        }
+
         public void Open(string port)
         {
             On(() =>

@@ -18,8 +18,7 @@ namespace TaltaRix.Tests
         {
             this.ui = ui;
             ui.Open(Fixture.AppPort);
-            if (!ui.On(() => ui.Main.OwnedForms.Any(f => f.Name == "Hidden" && f.Visible)))
-                ui.On(() => ui.Find<Button>("button_Hidden").PerformClick());
+            ui.ShowHidden();
         }
 
         private string Sent(int from)

@@ -15,16 +15,10 @@ namespace TaltaRix.Tests
             this.ui = ui;
         }
 
-        private void ShowHidden()
-        {
-            if (!ui.On(() => ui.Main.OwnedForms.Any(f => f.Name == "Hidden" && f.Visible)))
-                ui.On(() => ui.Find<Button>("button_Hidden").PerformClick());
-        }
-
         [Fact]
         public void HiddenWindowOpensAndEachTableHasItsRows()
         {
-            ShowHidden();
+            ui.ShowHidden();
             Form hidden = ui.Form("Hidden");
             ComboBox table = ui.Find<ComboBox>("comboBox_TableName");
             DataGridView grid = ui.Find<DataGridView>("dataGridView_TableSetting");
@@ -42,7 +36,7 @@ namespace TaltaRix.Tests
         [Fact]
         public void DebugAndHiddenReopenAfterTheirCloseBox()
         {
-            ShowHidden();
+            ui.ShowHidden();
             ui.On(() => ui.Find<Button>("button_Debug").PerformClick());
 
             foreach (string name in new[] { "Debug", "Hidden" })
@@ -60,7 +54,7 @@ namespace TaltaRix.Tests
         [Fact]
         public void TableSavedAsExcelLoadsBack()
         {
-            ShowHidden();
+            ui.ShowHidden();
             DataGridView grid = ui.Find<DataGridView>("dataGridView_TableSetting");
             ui.On(() => ui.Find<ComboBox>("comboBox_TableName").SelectedItem = "DET_UL3");
             ui.On(() =>
