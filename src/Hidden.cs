@@ -723,8 +723,13 @@ namespace TaltaRix
         private void Numeric_Text_Set(object label, string str)
         {
             NumericUpDown data = (NumericUpDown)label;
+            decimal value;
 
             data.Text = str;
+            // As .NET's Text setter does, and Mono's only on every other call: Value gets the
+            // parsed number, kept within Minimum and Maximum.
+            if (decimal.TryParse(str, out value))
+                data.Value = Math.Min(Math.Max(value, data.Minimum), data.Maximum);
         }
 
         private string ComboBox_Text_Get(object data)
@@ -1056,7 +1061,7 @@ namespace TaltaRix
         {
             List<int> read = new List<int>();
 
-            int count = dataGridView_TableSetting.GetCellCount(DataGridViewElementStates.Selected);
+            int count = dataGridView_TableSetting.SelectedCells.Count;
 
             if (count > 0)
             {
@@ -1369,18 +1374,15 @@ namespace TaltaRix
         {
             for (int i = 0; i < comboBox_TableName.Items.Count; i++)
             {
-                // This runs on a worker thread and drives the combo directly, so cross-thread
-                // checks are switched off. Setting SelectedIndex fires SelectedIndexChanged, which
+                // This runs on a worker thread; each step that touches a control runs on the UI
+                // thread through Invoke. Setting SelectedIndex fires SelectedIndexChanged, which
                 // rebuilds the grid and requests that table from the device. The one-second wait
                 // separates that request from the save.
-                Control.CheckForIllegalCrossThreadCalls = false;
-
-
-                comboBox_TableName.SelectedIndex = i;
+                this.Invoke(new MethodInvoker(() => comboBox_TableName.SelectedIndex = i));
 
                 Thread.Sleep(1000);
 
-                button_ExcelSave_Click(null, null);
+                this.Invoke(new MethodInvoker(() => button_ExcelSave_Click(null, null)));
             }
 
             rTh[0].Abort();
@@ -1410,18 +1412,15 @@ namespace TaltaRix
             // for all 24.
             for (int i = 0; i < comboBox_TableName.Items.Count; i++)
             {
-                Control.CheckForIllegalCrossThreadCalls = false;
-
-
-                comboBox_TableName.SelectedIndex = i;
+                this.Invoke(new MethodInvoker(() => comboBox_TableName.SelectedIndex = i));
 
                 Thread.Sleep(1000);
 
-                button_ExcelLoad_Click(null, null);
+                this.Invoke(new MethodInvoker(() => button_ExcelLoad_Click(null, null)));
 
                 Thread.Sleep(1000);
 
-                button_FileSave_Click(null, null);
+                this.Invoke(new MethodInvoker(() => button_FileSave_Click(null, null)));
 
                 Thread.Sleep(2000);
             }

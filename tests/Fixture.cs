@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -61,6 +62,13 @@ namespace TaltaRix.Tests
         {
             lock (unitWriter)
                 return unitOut.ToString();
+        }
+
+        /// <summary>A copy of the tables the unit's stand-in holds by location, taken while none is written.</summary>
+        public Dictionary<byte, byte[]> UnitTables()
+        {
+            FieldInfo tables = typeof(Unit).GetField("tables", BindingFlags.NonPublic | BindingFlags.Instance);
+            return new Dictionary<byte, byte[]>((Dictionary<byte, byte[]>)tables.GetValue(unit));
         }
 
         public void On(Action action)

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -73,11 +75,42 @@ namespace TaltaRix.Tests
                 lengthBox.Value = length;
                 ui.Find<Button>("button_FileSave").PerformClick();
             });
+            ReadBack(table, other, tableRef, length);
+            return grid;
+        }
+
+        /// <summary>Reads another table, then this one, until the boxes show its ref and length.</summary>
+        private void ReadBack(string table, string other, decimal tableRef, decimal length)
+        {
+            ComboBox name = ui.Find<ComboBox>("comboBox_TableName");
+            NumericUpDown refBox = ui.Find<NumericUpDown>("numericUpDown_TableRef");
+            NumericUpDown lengthBox = ui.Find<NumericUpDown>("numericUpDown_TableLength");
+
             ui.On(() => name.SelectedItem = other);
             Fixture.Wait(() => ui.On(() => decimal.Parse(refBox.Text) == 0 && decimal.Parse(lengthBox.Text) == 0));
             ui.On(() => name.SelectedItem = table);
             Fixture.Wait(() => ui.On(() => decimal.Parse(refBox.Text) == tableRef && decimal.Parse(lengthBox.Text) == length));
-            return grid;
+        }
+
+        [Fact]
+        public void FileSaveAndCurrentOutputApplyUseWhatTheBoxesShowAfterARead()
+        {
+            DataGridView grid = WriteAndReadBack("DET_DL3", "DET_DL4", 9, 33, "0.5");
+            ui.On(() => ui.Find<Button>("button_FileSave").PerformClick());
+            ReadBack("DET_DL3", "DET_DL4", 9, 33);
+
+            // DET_DL4 reads 3.000 and DET_DL3 2.000; APPLY right after the box changes.
+            NumericUpDown output = ui.Find<NumericUpDown>("numericUpDown_CurrentOutput");
+            ui.On(() => ui.Find<ComboBox>("comboBox_TableName").SelectedItem = "DET_DL4");
+            Fixture.Wait(() => ui.On(() => output.Text) == "3.000");
+            ui.On(() => ui.Find<ComboBox>("comboBox_TableName").SelectedItem = "DET_DL3");
+            Fixture.Wait(() => ui.On(() => output.Text == "2.000" && grid[1, 0].Value.ToString() == "0.500"));
+            ui.On(() =>
+            {
+                grid.CurrentCell = grid[1, 4];
+                ui.Find<Button>("button_CurrentOutput").PerformClick();
+            });
+            Assert.Equal(2m, ui.On(() => grid[1, 4].Value));
         }
 
         [Fact]
@@ -91,6 +124,42 @@ namespace TaltaRix.Tests
         }
 
         [Fact]
+        public void ExpansionMultiSetAndMultiOffsetChangeTheSelectedRows()
+        {
+            DataGridView grid = ui.Find<DataGridView>("dataGridView_TableSetting");
+            ui.On(() => ui.Find<ComboBox>("comboBox_TableName").SelectedItem = "DET_UL2");
+            Fixture.Wait(() => ui.On(() => grid[1, 0].Value.ToString().Contains(".")));
+            Func<double[]> values = () => ui.On(() => Enumerable.Range(0, grid.RowCount).Select(i => Convert.ToDouble(grid[1, i].Value)).ToArray());
+            Action<string, int[]> click = (button, rows) => ui.On(() =>
+            {
+                grid.ClearSelection();
+                foreach (int row in rows)
+                    grid.Rows[row].Selected = true;
+                ui.Find<Button>(button).PerformClick();
+            });
+
+            ui.On(() =>
+            {
+                grid[1, 1].Value = "0";
+                grid[1, 5].Value = "2";
+            });
+            click("button_Expansion", new[] { 1, 2, 3, 4, 5 });
+            Assert.Equal(new[] { "0.500", "1.000", "1.500" }, ui.On(() => Enumerable.Range(2, 3).Select(i => grid[1, i].Value.ToString()).ToArray()));
+
+            double[] expected = values();
+            expected[7] = expected[9] = 1.5;
+            ui.On(() => ui.Find<NumericUpDown>("numericUpDown_MultiSet").Value = 1.5m);
+            click("button_MultiSet", new[] { 7, 9 });
+            Assert.Equal(expected, values());
+
+            expected[9] = 2;
+            expected[20] += 0.5;
+            ui.On(() => ui.Find<NumericUpDown>("numericUpDown_MultiOffset").Value = 0.5m);
+            click("button_MultiOffset", new[] { 9, 20 });
+            Assert.Equal(expected, values());
+        }
+
+        [Fact]
         public void AttAndTempTablesReadBackTheirRefAndLength()
         {
             DataGridView grid = WriteAndReadBack("ATT_UL2", "ATT_DL1", 5, 64, "3.5");
@@ -98,6 +167,42 @@ namespace TaltaRix.Tests
 
             grid = WriteAndReadBack("TEMP_DL3", "TEMP_DL1", -10, 14, "1.25");
             Assert.Equal("1.250", ui.On(() => grid[1, 0].Value.ToString()));
+        }
+
+        [Fact]
+        public void AllExcelSaveWritesEveryTableAndAllExcelLoadSendsEveryFile()
+        {
+            ComboBox name = ui.Find<ComboBox>("comboBox_TableName");
+            DataGridView grid = ui.Find<DataGridView>("dataGridView_TableSetting");
+            string[] files = ui.On(() => name.Items.Cast<string>().Select(t => Path.Combine(Application.StartupPath, t + ".xls")).ToArray());
+            foreach (string file in files)
+                File.Delete(file);
+
+            ui.On(() => ui.Find<Button>("button_AllExcelSave").PerformClick());
+            Fixture.Wait(() => files.All(File.Exists), 60000);
+            Thread.Sleep(1000); // the last save's message box, which disables the windows, closes after 100 ms
+            string changed = files.Single(f => Path.GetFileName(f) == "DET_UL1.xls");
+            string[] lines = File.ReadAllLines(changed);
+            lines[1] = lines[1].Split('\t')[0] + "\t2.5";
+            File.WriteAllLines(changed, lines);
+
+            Dictionary<byte, byte[]> before = ui.UnitTables();
+            ui.On(() => name.SelectedItem = "DET_UL2");
+            ui.On(() => ui.Find<Button>("button_AllExcelLoad").PerformClick());
+            Fixture.Wait(() => ui.On(() => name.SelectedIndex) == 23, 150000);
+            Thread.Sleep(4000); // the last table is sent 2 s after it is chosen
+            Dictionary<byte, byte[]> after = ui.UnitTables();
+            Assert.Equal(24, after.Count);
+            Assert.DoesNotContain(after, table => before.ContainsKey(table.Key) && before[table.Key] == table.Value);
+
+            ui.On(() => name.SelectedItem = "DET_UL1");
+            Fixture.Wait(() => ui.On(() => grid[1, 0].Value.ToString()) == "2.500");
+            Assert.True(ui.On(() => ui.Main.Visible));
+
+            // Two minutes of traffic fill the Debug log, and under Mono each trim of a full log
+            // slows the UI thread; the tests after this one start with it empty.
+            ui.On(() => ui.Find<Button>("button_Debug").PerformClick());
+            ui.On(() => ui.Find<Button>("button_Clear").PerformClick());
         }
 
         [Fact]
