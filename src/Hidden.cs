@@ -657,8 +657,8 @@ namespace TaltaRix
             while (true)
             {
                 // While the chart handle exists, this redraws the chart from column 1 once a
-                // second on main's thread. TableChart_Create starts one of these loops on every
-                // call.
+                // second on main's thread. TableChart_Create starts this loop once, on the first
+                // table read.
                 if (chart_Table.IsHandleCreated)
                     this.main.Invoke(new MethodInvoker(() =>
                     {
@@ -712,6 +712,7 @@ namespace TaltaRix
 
         private void TableChart_Create()
         {
+            if (cpuThread != null) return;
 
             cpuThread = new Thread(new ThreadStart(getPerformanceCounters));
             cpuThread.IsBackground = true;
@@ -1811,9 +1812,8 @@ namespace TaltaRix
             char[] ch = textBox_SerialNumber.Text.ToCharArray();
             
             // Each character is sent as one byte, the low 8 bits of its UTF-16 code, followed by a
-            // space (32). The CRC follows right after the space, so its position moves with the
-            // text length while the length field stays 24. The 27-byte buffer holds at most 19
-            // characters: space at 24, CRC at 25–26.
+            // space (32). The length field is 24 and the CRC is at 25–26 whatever the text length,
+            // so the 27-byte buffer holds at most 19 characters and the space.
             for (i = 0; i < ch.Length; i++)
                 sendbuf[5 + i] = (byte)(ch[i]);
 
@@ -1824,8 +1824,8 @@ namespace TaltaRix
             sendbuf[3] = 24; // lendth
             sendbuf[4] = 0x05;
             UInt16 crcget = (((TaltaRix)Owner).crc.CRC16_Generate(sendbuf, sendbuf[3]));
-            sendbuf[5 + i++] = Convert.ToByte((crcget & 0xFF00) >> 8);
-            sendbuf[5 + i++] = Convert.ToByte((crcget & 0x00FF));
+            sendbuf[25] = Convert.ToByte((crcget & 0xFF00) >> 8);
+            sendbuf[26] = Convert.ToByte((crcget & 0x00FF));
 
             ((TaltaRix)Owner).serial.Serial_DataSend(sendbuf, sendbuf.Length);
 
@@ -1843,8 +1843,8 @@ namespace TaltaRix
             Sendtype = Tordero_BootProtocol.DATATYPE.Tordero_PCBVersionSet;
 
 
-            // For example, "1.2" puts 1 and 2 in bytes 5–6 and the CRC in 7–8. Each part must
-            // parse as 0–255, and more than two parts overrun the 9-byte buffer.
+            // For example, "1.2" puts 1 and 2 in bytes 5–6 and the CRC in 7–8; "1" leaves byte 6
+            // 0. Each part must parse as 0–255, and more than two parts do not fit before the CRC.
             string[] str = textBox_PcbVersion.Text.Split('.');
             
             for (i = 0; i < str.Length; i++)
@@ -1857,8 +1857,8 @@ namespace TaltaRix
             sendbuf[3] = 6; // lendth
             sendbuf[4] = 0x05;
             UInt16 crcget = (((TaltaRix)Owner).crc.CRC16_Generate(sendbuf, sendbuf[3]));
-            sendbuf[5 + i++] = Convert.ToByte((crcget & 0xFF00) >> 8);
-            sendbuf[5 + i++] = Convert.ToByte((crcget & 0x00FF));
+            sendbuf[7] = Convert.ToByte((crcget & 0xFF00) >> 8);
+            sendbuf[8] = Convert.ToByte((crcget & 0x00FF));
 
             ((TaltaRix)Owner).serial.Serial_DataSend(sendbuf, sendbuf.Length);
 

@@ -164,7 +164,7 @@ namespace TaltaRix
         /// Wraps payload bytes in the MBIC header, then adds 2 checksum bytes and ETX. Length must
         /// not exceed data.Length. The array is sized from data.Length, so a smaller Length leaves
         /// zero bytes after ETX. For example, a 10-byte payload gives 35 bytes: payload at 22–31,
-        /// checksum at 32–33, ETX at 34.
+        /// checksum at 32–33 (the MBIC CRC-16 of bytes 0–31), ETX at 34.
         /// </summary>
         public byte[] MBIC_HeaderMergeFunction(byte[] data, int Length)
         {
@@ -199,8 +199,8 @@ namespace TaltaRix
 
             for (int i = 0; i < Length; i++) tordero_data_hearder[MBIC_HEADER_SIZE + i] = data[i];
 
-            // The checksum bytes are written high byte first from temp_check, which stays 0 in
-            // this method.
+            // The checksum covers the header and the payload, and is written high byte first.
+            temp_check = crc16.MBIC_CRC16_Generate(tordero_data_hearder, MBIC_HEADER_SIZE + Length);
             tordero_data_hearder[MBIC_HEADER_SIZE + Length] = Convert.ToByte((temp_check & 0xFF00) >> 8);
             tordero_data_hearder[MBIC_HEADER_SIZE + Length + 1] = Convert.ToByte((temp_check & 0x00FF));
 
@@ -226,7 +226,8 @@ namespace TaltaRix
             temp_check = crc16.CRC16_Generate(temp_data, length);
             temp_data[5] = Convert.ToByte((temp_check & 0xFF00) >> 8);
             temp_data[6] = Convert.ToByte((temp_check & 0x00FF));
-            temp_data[7] = TORDERO_TAILER;
+            // The frame is length + 4 bytes and ends with the tailer.
+            temp_data[8] = TORDERO_TAILER;
 
             this.serial.Serial_DataSend(temp_data, temp_data.Length);
         }

@@ -309,7 +309,7 @@ namespace TaltaRix
 
             ushort file_crc = 0;
 
-            if ((number_of_bin % 1024) > 0)
+            if (remain_of_dividing_file_by_1024 > 0)
             {
                 number_of_bin = number_of_bin + 1;
             }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -121,6 +122,13 @@ namespace TaltaRix.Tests
 
             Assert.Equal(new[] { "1.500", "0.000", "2.250" }, ui.On(() => Enumerable.Range(0, 3).Select(i => grid[1, i].Value.ToString()).ToArray()));
             Fixture.Wait(() => ui.On(() => chart.Series[0].Points.Count == 33 && chart.Series[0].Points[0] == 1.5));
+
+            // Every read redraws through the one plot thread that the first read started.
+            FieldInfo plot = typeof(Hidden).GetField("cpuThread", BindingFlags.NonPublic | BindingFlags.Instance);
+            Thread first = (Thread)plot.GetValue(ui.Form("Hidden"));
+            Assert.NotNull(first);
+            ReadBack("DET_DL1", "DET_DL2", 7, 33);
+            Assert.Same(first, plot.GetValue(ui.Form("Hidden")));
         }
 
         [Fact]
@@ -225,14 +233,20 @@ namespace TaltaRix.Tests
                 ui.Find<Button>("button_TableDL").PerformClick();
             });
 
-            byte[] apply = { 0xBE, 0xA1, 0x00, 0x06, 0x07, 0x00, 0x7D, 0, 0 };
-            ushort crc = new Crc16().CRC16_Generate(apply, 6);
-            apply[7] = (byte)(crc >> 8);
-            apply[8] = (byte)crc;
+            // A frame's CRC covers its first length bytes and sits at length + 1 and length + 2.
+            Func<byte[], string> crc = frame =>
+            {
+                ushort value = new Crc16().CRC16_Generate(frame, frame[3]);
+                frame[frame[3] + 1] = (byte)(value >> 8);
+                frame[frame[3] + 2] = (byte)value;
+                return Hex(frame);
+            };
+            string apply = crc(new byte[] { 0xBE, 0xA1, 0x00, 0x06, 0x07, 0x00, 0x7D, 0, 0 });
+            string serial = crc(new byte[] { 0xBE, 0xB8, 0x00, 0x18, 0x05, 0x41, 0x42, 0x20 }.Concat(new byte[19]).ToArray());
             string date = DateTime.Now.ToString("yyMMdd");
-            foreach (string frame in new[] { "BE 89 00 06 07 FF 6A", "BE B8 00 18 05 41 42 20", "BE B7 00 06 05 01 02",
+            foreach (string frame in new[] { "BE 89 00 06 07 FF 6A", serial, "BE B7 00 06 05 01 02",
                                              "BE B9 00 07 05 " + date.Substring(0, 2) + " " + date.Substring(2, 2) + " " + date.Substring(4, 2),
-                                             "BE 78 00 04 05", Hex(apply) })
+                                             "BE 78 00 04 05", apply })
                 Fixture.Wait(() => Sent(from).Contains(frame));
         }
 

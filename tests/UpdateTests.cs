@@ -5,6 +5,8 @@ using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Text;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace TaltaRix.Tests
@@ -28,6 +30,9 @@ namespace TaltaRix.Tests
             Assert.Equal(0x29B1, new Crc16().CRC16_Generate(check, 9));
             Assert.Equal(0x31C3, new Crc16().MBIC_CRC16_Generate(check, 9));
             Assert.Equal(231, new Crc16().Chksum_Create(header));
+
+            byte[] merged = new Tordero_BootProtocol().MBIC_HeaderMergeFunction(check, 9);
+            Assert.Equal(new Crc16().MBIC_CRC16_Generate(merged, 31), merged[31] << 8 | merged[32]);
         }
 
         /// <summary>Reads frames as the unit, passing over status requests, until one of type.</summary>
@@ -71,6 +76,7 @@ namespace TaltaRix.Tests
 
                     byte[] reset = Frame(port, 0x00);
                     Assert.Equal(new Crc16().CRC16_Generate(reset, 5), reset[5] << 8 | reset[6]);
+                    Assert.Equal(0xEB, reset[8]);
 
                     List<byte> image = new List<byte>();
                     byte answer = 0x0B;
@@ -83,7 +89,8 @@ namespace TaltaRix.Tests
                             image.AddRange(frame.Skip(3).Take(frame[2] - 2));
                             break;
                         }
-                        answer = chunk == 2 ? (byte)0x22 : (byte)0x11;
+                        // The second chunk and the last full one are NAKed once.
+                        answer = chunk == 2 || chunk == 4 ? (byte)0x22 : (byte)0x11;
                         if (answer == 0x11)
                             image.AddRange(frame.Skip(3).Take(250));
                     }
@@ -95,6 +102,27 @@ namespace TaltaRix.Tests
                 pair.Kill();
                 ui.Open(Fixture.AppPort);
             }
+        }
+
+        [Fact]
+        public void ProgressWindowIsChangedAndClosedOnItsOwnThread()
+        {
+            Download_bar bar = ui.On(() => { Download_bar shown = new Download_bar(); shown.Show(); return shown; });
+            Thread owner = ui.On(() => Thread.CurrentThread);
+            List<Thread> changed = new List<Thread>();
+            ui.On(() =>
+            {
+                bar.Update_label.TextChanged += (s, e) => changed.Add(Thread.CurrentThread);
+                ((Form)bar).FormClosed += (s, e) => changed.Add(Thread.CurrentThread);
+            });
+
+            // As from an update's worker thread.
+            bar.PerformStepup(bar);
+            bar.Update_Percent("1");
+            bar.FormClosed(bar);
+
+            Assert.Equal(1, ui.On(() => bar.Firm_Progressbar.Value));
+            Assert.Equal(new[] { owner, owner }, ui.On(() => changed.ToArray()));
         }
     }
 }
