@@ -451,8 +451,8 @@ namespace TaltaRix
             serial = Convert.ToByte(165);
 
 
-            send[0] = 0xbe;
-            send[1] = 0x70;
+            send[0] = TORDERO_HEADER;
+            send[1] = (byte)Tordero_BootProtocol.DATATYPE.ATT_TableSet;
 
             high = Convert.ToByte((serial & 0xff00) >> 8);
             lower = Convert.ToByte(serial & 0x00ff);
@@ -1043,8 +1043,8 @@ namespace TaltaRix
             // This read request is the header, command 0x71, length 5 in bytes 2–3, 0x07, the
             // table location, then the CRC. The whole 9-byte array is sent, so read[8] goes out as
             // 0.
-            read[0] = 0xbe;
-            read[1] = 0x71;
+            read[0] = TORDERO_HEADER;
+            read[1] = (byte)Tordero_BootProtocol.DATATYPE.ATT_TableGet;
             read[2] = Convert.ToByte(0);
             read[3] = Convert.ToByte(5);
             read[4] = 0x07;
@@ -1519,139 +1519,137 @@ namespace TaltaRix
                 switch (value.Name)
                 {
                     case "numericUpDown_Temp_Threshold":
-                        sendbuf[1] = 0x94;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_Temp_High_Threshold;
                         break;
 
                     case "numericUpDown_Temp_Threshold_Default":
-                        sendbuf[1] = 0x95;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_Temp_High_Threshold_Default;
                         break;
 
                     case "numericUpDown_Temperature_Offset":
-                        sendbuf[1] = 0x93;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_Temperature_Offset;
                         break;
 
                     //상한 DL UL
                     case "numericUpDown_DL1_User":
-                        sendbuf[1] = 0x80;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DL1_USER;
                         break;
                     case "numericUpDown_DL2_User":
-                        sendbuf[1] = 0x81;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DL2_USER;
                         break;
                     case "numericUpDown_DL3_User":
-                        sendbuf[1] = 0x82;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DL3_USER;
                         break;
                     case "numericUpDown_DL4_User":
-                        sendbuf[1] = 0x83;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DL4_USER;
                         break;
                     case "numericUpDown_UL1_User":
-                        sendbuf[1] = 0x84;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_UL1_USER;
                         break;
                     case "numericUpDown_UL2_User":
-                        sendbuf[1] = 0x85;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_UL2_USER;
                         break;
                     case "numericUpDown_UL3_User":
-                        sendbuf[1] = 0x86;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_UL3_USER;
                         break;
                     case "numericUpDown_UL4_User":
-                        sendbuf[1] = 0x87;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_UL4_USER;
                         break;
                     case "numericUpDown_TEMP_User":
-                        sendbuf[1] = 0x88;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_TEMP_USER;
                         break;
 
                     //DL Leven Hight Threshold
                     case "numericUpDown_DLI_Level_High_Threshold":
-                        sendbuf[1] = 0x8F;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DLI_Level_High_Threshold;
                         break;
 
                     case "numericUpDown_DLI_Level_Low_Threshold":
-                        sendbuf[1] = 0x90;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DLI_Level_Low_Threshold;
                         break;
 
                     case "numericUpDown_DLI_Level_High_Low_Threshold_default":
-                        sendbuf[1] = 0x91;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DLI_Level_High_Low_Threshold_default;
                         break;
 
                     //DLI AGC Threshold
 
                     case "numericUpDown_DLI_AGC_Threshold":
-                        sendbuf[1] = 0x89;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DLI_AGC_Threshold;
                         break;
 
                     case "numericUpDown_DLI_AGC_Threshold_Default":
-                        sendbuf[1] = 0x8A;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DLI_AGC_Threshold_Default;
                         break;
 
                     //SD Threshold
 
                     case "numericUpDown_DLI_Shutdown_Threshold":
-                        sendbuf[1] = 0x8c;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DLI_Shutdown_Threshold;
                         break;
 
                     case "numericUpDown_DLI_Shutdown_Threshold_Default":
-                        sendbuf[1] = 0x8D;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DLI_Shutdown_Threshold_Default;
                         break;
 
                     //ULO Level Hight Threshold
                     case "numericUpDown_ULO_Level_High_Threshold":
-                        sendbuf[1] = 0x96;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_ULO_Level_High_Threshold;
                         break;
 
                     case "numericUpDown_DLI_Level_High_Threshold_default":
-                        sendbuf[1] = 0x91;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DLI_Level_High_Low_Threshold_default;
                         break;
 
 
 
                     //ULO AGC Threshold
                     case "numericUpDown_ULO_ALC_Threshold":
-                        sendbuf[1] = 0x98;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_ULO_ALC_Threshold;
                         break;
 
                     case "numericUpDown_ULO_ALC_Threshold_Default":
-                        sendbuf[1] = 0x99;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_ULO_ALC_Threshold_Default;
                         break;
 
                     //ULO SD Threshold
                     case "numericUpDown_ULO_Shutdown_Threshold":
-                        sendbuf[1] = 0x9B;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_ULO_Shutdown_Threshold;
                         break;
 
                     case "numericUpDown_ULO_Shutdown_Threshold_Default":
-                        sendbuf[1] = 0x9C;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_ULO_Shutdown_Threshold_Default;
                         break;
 
                     case "numericUpDown_MASK":
-                        sendbuf[1] = 0x9E;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_Alarm_Mask;
                         break;
                     case "numericUpDown_ALC1":
-                        sendbuf[1] = 0xaF;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_ATT_ALC1;
                         break;
                     case "numericUpDown_ALC2":
-                        sendbuf[1] = 0xb0;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_ATT_ALC2;
                         break;
                     case "numericUpDown_ALC3":
-                        sendbuf[1] = 0xb1;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_ATT_ALC3;
                         break;
                     case "numericUpDown_ALC4":
-                        sendbuf[1] = 0xb2;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_ATT_ALC4;
                         break;
                     case "numericUpDown_DL_TableOffset":
-                        sendbuf[1] = 0xba;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_DL_Det_ALL_Offset;
                         break;
                     case "numericUpDown_UL1_TableOffset":
-                        sendbuf[1] = 0xbb;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_UL_Det_Path1_Offset;
                         break;
                     case "numericUpDown_UL2_TableOffset":
-                        sendbuf[1] = 0xbc;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_UL_Det_Path2_Offset;
                         break;
                     case "numericUpDown_UL3_TableOffset":
-                        sendbuf[1] = 0xbd;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_UL_Det_Path3_Offset;
                         break;
                     case "numericUpDown_UL4_TableOffset":
-                        // 0xbe here is a command code that happens to equal TORDERO_HEADER in byte
-                        // 0.
-                        sendbuf[1] = 0xbe;
+                        sendbuf[1] = (byte)Tordero_BootProtocol.DATATYPE.Tordero_UL_Det_Path4_Offset;
                         break;
                 }
 
