@@ -27,7 +27,7 @@ namespace TaltaRix
         /// </summary>
         private Thread[] rTh = new Thread[2];
 
-        private Thread cpuThread;
+        private Thread chartThread;
 
         const byte TableGetMaxLength = 9;
 
@@ -647,13 +647,8 @@ namespace TaltaRix
 
 
 
-        void getPerformanceCounters()
+        void TableChart_Plot()
         {
-            PerformanceCounter cpuCounter = new PerformanceCounter("Processor Information", "% Processor Time", "_Total");
-
-
-
-
             while (true)
             {
                 // While the chart handle exists, this redraws the chart from column 1 once a
@@ -662,7 +657,7 @@ namespace TaltaRix
                 if (chart_Table.IsHandleCreated)
                     this.main.Invoke(new MethodInvoker(() =>
                     {
-                        UpdateCpuChart();
+                        UpdateTableChart();
 
                     }));
                 else
@@ -674,7 +669,7 @@ namespace TaltaRix
 
         }
 
-        void UpdateCpuChart()
+        void UpdateTableChart()
         {
 
             try
@@ -712,11 +707,11 @@ namespace TaltaRix
 
         private void TableChart_Create()
         {
-            if (cpuThread != null) return;
+            if (chartThread != null) return;
 
-            cpuThread = new Thread(new ThreadStart(getPerformanceCounters));
-            cpuThread.IsBackground = true;
-            cpuThread.Start();
+            chartThread = new Thread(new ThreadStart(TableChart_Plot));
+            chartThread.IsBackground = true;
+            chartThread.Start();
 
 
         }

@@ -124,7 +124,7 @@ namespace TaltaRix.Tests
             Fixture.Wait(() => ui.On(() => chart.Series[0].Points.Count == 33 && chart.Series[0].Points[0] == 1.5));
 
             // Every read redraws through the one plot thread that the first read started.
-            FieldInfo plot = typeof(Hidden).GetField("cpuThread", BindingFlags.NonPublic | BindingFlags.Instance);
+            FieldInfo plot = typeof(Hidden).GetField("chartThread", BindingFlags.NonPublic | BindingFlags.Instance);
             Thread first = (Thread)plot.GetValue(ui.Form("Hidden"));
             Assert.NotNull(first);
             ReadBack("DET_DL1", "DET_DL2", 7, 33);
