@@ -268,13 +268,13 @@ namespace TaltaRix
             
         }
 
-        public void hex_to_ascii_radiobuttonConvert()
+        public void ascii_to_hex_radiobuttonConvert()
         {
             radioButton_hex.Checked = true;
             radioButton_ascii.Checked = false;
         }
 
-        public void ascii_to_hex_radiobuttonConvert()
+        public void hex_to_ascii_radiobuttonConvert()
         {
             radioButton_ascii.Checked = true;
             radioButton_hex.Checked = false;

@@ -80,14 +80,14 @@ namespace TaltaRix
             Debug_Log(() => debug.Data_Send(sent, length));
         }
 
-        public void debug_hextoasciiConvert()
-        {
-            Main_Invoke(debug.hex_to_ascii_radiobuttonConvert);
-        }
-
         public void debug_asciitohexConvert()
         {
             Main_Invoke(debug.ascii_to_hex_radiobuttonConvert);
+        }
+
+        public void debug_hextoasciiConvert()
+        {
+            Main_Invoke(debug.hex_to_ascii_radiobuttonConvert);
         }
 
         internal void FileDownloadClass_Set(Update_Serial fileDownload)

@@ -71,7 +71,7 @@ namespace TaltaRix
             {
                 string pathname = this.ofd.FileName;
 
-                serial.debug_hextoasciiConvert();
+                serial.debug_asciitohexConvert();
 
                 serial.FileDownloadClass_Set(this);
 
@@ -185,7 +185,7 @@ namespace TaltaRix
                     download_Bar.Progressbar_gauge_zero();
                     download_Bar.FormClosed(download_Bar);
 
-                    serial.debug_asciitohexConvert();
+                    serial.debug_hextoasciiConvert();
 
                     // Clear every counter so the next file starts from chunk 0 with no stale
                     // progress.
