@@ -99,9 +99,9 @@ namespace TaltaRix
             this.button_TableUL = new System.Windows.Forms.Button();
             this.button_TableDL = new System.Windows.Forms.Button();
             this.label_Table_ATTUL = new System.Windows.Forms.Label();
-            this.numericUpDown9 = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_TableUL = new System.Windows.Forms.NumericUpDown();
             this.label_Table_ATTDL = new System.Windows.Forms.Label();
-            this.numericUpDown10 = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_TableDL = new System.Windows.Forms.NumericUpDown();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.label31 = new System.Windows.Forms.Label();
             this.label30 = new System.Windows.Forms.Label();
@@ -156,8 +156,8 @@ namespace TaltaRix
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_TableLength)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chart_Table)).BeginInit();
             this.groupBox7.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown9)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_TableUL)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_TableDL)).BeginInit();
             this.groupBox6.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_CurrentOutput)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_MultiOffset)).BeginInit();
@@ -990,9 +990,9 @@ namespace TaltaRix
             this.groupBox7.Controls.Add(this.button_TableUL);
             this.groupBox7.Controls.Add(this.button_TableDL);
             this.groupBox7.Controls.Add(this.label_Table_ATTUL);
-            this.groupBox7.Controls.Add(this.numericUpDown9);
+            this.groupBox7.Controls.Add(this.numericUpDown_TableUL);
             this.groupBox7.Controls.Add(this.label_Table_ATTDL);
-            this.groupBox7.Controls.Add(this.numericUpDown10);
+            this.groupBox7.Controls.Add(this.numericUpDown_TableDL);
             this.groupBox7.Location = new System.Drawing.Point(335, 327);
             this.groupBox7.Name = "groupBox7";
             this.groupBox7.Size = new System.Drawing.Size(429, 117);
@@ -1075,24 +1075,24 @@ namespace TaltaRix
             this.label_Table_ATTUL.TabIndex = 104;
             this.label_Table_ATTUL.Text = "ATT_UL1";
             // 
-            // numericUpDown9
+            // numericUpDown_TableUL
             // 
-            this.numericUpDown9.DecimalPlaces = 1;
-            this.numericUpDown9.Increment = new decimal(new int[] {
+            this.numericUpDown_TableUL.DecimalPlaces = 1;
+            this.numericUpDown_TableUL.Increment = new decimal(new int[] {
             5,
             0,
             0,
             65536});
-            this.numericUpDown9.Location = new System.Drawing.Point(150, 87);
-            this.numericUpDown9.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-            this.numericUpDown9.Maximum = new decimal(new int[] {
+            this.numericUpDown_TableUL.Location = new System.Drawing.Point(150, 87);
+            this.numericUpDown_TableUL.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+            this.numericUpDown_TableUL.Maximum = new decimal(new int[] {
             3125,
             0,
             0,
             131072});
-            this.numericUpDown9.Name = "numericUpDown9";
-            this.numericUpDown9.Size = new System.Drawing.Size(120, 21);
-            this.numericUpDown9.TabIndex = 106;
+            this.numericUpDown_TableUL.Name = "numericUpDown_TableUL";
+            this.numericUpDown_TableUL.Size = new System.Drawing.Size(120, 21);
+            this.numericUpDown_TableUL.TabIndex = 106;
             // 
             // label_Table_ATTDL
             // 
@@ -1104,24 +1104,24 @@ namespace TaltaRix
             this.label_Table_ATTDL.TabIndex = 105;
             this.label_Table_ATTDL.Text = "ATT_DL1";
             // 
-            // numericUpDown10
+            // numericUpDown_TableDL
             // 
-            this.numericUpDown10.DecimalPlaces = 1;
-            this.numericUpDown10.Increment = new decimal(new int[] {
+            this.numericUpDown_TableDL.DecimalPlaces = 1;
+            this.numericUpDown_TableDL.Increment = new decimal(new int[] {
             5,
             0,
             0,
             65536});
-            this.numericUpDown10.Location = new System.Drawing.Point(150, 55);
-            this.numericUpDown10.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-            this.numericUpDown10.Maximum = new decimal(new int[] {
+            this.numericUpDown_TableDL.Location = new System.Drawing.Point(150, 55);
+            this.numericUpDown_TableDL.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+            this.numericUpDown_TableDL.Maximum = new decimal(new int[] {
             3125,
             0,
             0,
             131072});
-            this.numericUpDown10.Name = "numericUpDown10";
-            this.numericUpDown10.Size = new System.Drawing.Size(120, 21);
-            this.numericUpDown10.TabIndex = 107;
+            this.numericUpDown_TableDL.Name = "numericUpDown_TableDL";
+            this.numericUpDown_TableDL.Size = new System.Drawing.Size(120, 21);
+            this.numericUpDown_TableDL.TabIndex = 107;
             // 
             // groupBox6
             // 
@@ -1479,8 +1479,8 @@ namespace TaltaRix
             ((System.ComponentModel.ISupportInitialize)(this.chart_Table)).EndInit();
             this.groupBox7.ResumeLayout(false);
             this.groupBox7.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown9)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_TableUL)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_TableDL)).EndInit();
             this.groupBox6.ResumeLayout(false);
             this.groupBox6.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_CurrentOutput)).EndInit();
@@ -1521,9 +1521,9 @@ namespace TaltaRix
         private System.Windows.Forms.Button button_TableUL;
         private System.Windows.Forms.Button button_TableDL;
         private System.Windows.Forms.Label label_Table_ATTUL;
-        public System.Windows.Forms.NumericUpDown numericUpDown9;
+        public System.Windows.Forms.NumericUpDown numericUpDown_TableUL;
         private System.Windows.Forms.Label label_Table_ATTDL;
-        public System.Windows.Forms.NumericUpDown numericUpDown10;
+        public System.Windows.Forms.NumericUpDown numericUpDown_TableDL;
         private System.Windows.Forms.GroupBox groupBox6;
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.Label label30;

@@ -1117,12 +1117,12 @@ namespace TaltaRix
 
         private void button_TableDL_Click(object sender, EventArgs e)
         {
-            ATT_Apply(label_Table_ATTDL.Text, numericUpDown10.Value);
+            ATT_Apply(label_Table_ATTDL.Text, numericUpDown_TableDL.Value);
         }
 
         private void button_TableUL_Click(object sender, EventArgs e)
         {
-            ATT_Apply(label_Table_ATTUL.Text, numericUpDown9.Value);
+            ATT_Apply(label_Table_ATTUL.Text, numericUpDown_TableUL.Value);
         }
 
         /// <summary>

@@ -229,7 +229,7 @@ namespace TaltaRix.Tests
                 ui.Find<Button>("button_ManufactureSet").PerformClick();
                 ui.Find<Button>("button_ZeroWrite").PerformClick();
                 ui.Find<RadioButton>("radioButton_ATT3").Checked = true;
-                ui.Find<NumericUpDown>("numericUpDown10").Value = 12.5m;
+                ui.Find<NumericUpDown>("numericUpDown_TableDL").Value = 12.5m;
                 ui.Find<Button>("button_TableDL").PerformClick();
             });
 
