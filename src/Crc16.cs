@@ -9,7 +9,7 @@ namespace TaltaRix
     {
         private const ushort POLYNOMIAL = 0x1021;
 
-        private const byte MBIC_CHECKSHUM_INDEX = 21;
+        private const byte MBIC_CHECKSUM_INDEX = 21;
 
         /// <summary>
         /// CRC-16/CCITT-FALSE (poly 0x1021, init 0xFFFF) over data[0..count-1], the CRC of the
@@ -35,7 +35,7 @@ namespace TaltaRix
         {
             int sum = 0;
 
-            for (int i = 0; i < MBIC_CHECKSHUM_INDEX; i++)
+            for (int i = 0; i < MBIC_CHECKSUM_INDEX; i++)
                 sum += frame[i];
 
             return (byte)(sum & 0xFF);

@@ -40,9 +40,9 @@ namespace TaltaRix
             this.numericUpDown_DL_TableOffset = new System.Windows.Forms.NumericUpDown();
             this.button_ManufactureSet = new System.Windows.Forms.Button();
             this.button_PCBVersionSet = new System.Windows.Forms.Button();
-            this.button_SerialNumverSet = new System.Windows.Forms.Button();
+            this.button_SerialNumberSet = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
-            this.textBox_MunufactureDate = new System.Windows.Forms.TextBox();
+            this.textBox_ManufactureDate = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label_SerialNumber = new System.Windows.Forms.Label();
             this.textBox_PcbVersion = new System.Windows.Forms.TextBox();
@@ -119,7 +119,7 @@ namespace TaltaRix
             this.button_Expansion = new System.Windows.Forms.Button();
             this.button_FileLoad = new System.Windows.Forms.Button();
             this.button_FileSave = new System.Windows.Forms.Button();
-            this.button_Initalize = new System.Windows.Forms.Button();
+            this.button_Initialize = new System.Windows.Forms.Button();
             this.dataGridView_TableSetting = new System.Windows.Forms.DataGridView();
             this.Column_DB = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column_Offset = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -177,9 +177,9 @@ namespace TaltaRix
             this.panel1.Controls.Add(this.numericUpDown_DL_TableOffset);
             this.panel1.Controls.Add(this.button_ManufactureSet);
             this.panel1.Controls.Add(this.button_PCBVersionSet);
-            this.panel1.Controls.Add(this.button_SerialNumverSet);
+            this.panel1.Controls.Add(this.button_SerialNumberSet);
             this.panel1.Controls.Add(this.label4);
-            this.panel1.Controls.Add(this.textBox_MunufactureDate);
+            this.panel1.Controls.Add(this.textBox_ManufactureDate);
             this.panel1.Controls.Add(this.label5);
             this.panel1.Controls.Add(this.label_SerialNumber);
             this.panel1.Controls.Add(this.textBox_PcbVersion);
@@ -328,15 +328,15 @@ namespace TaltaRix
             this.button_PCBVersionSet.UseVisualStyleBackColor = true;
             this.button_PCBVersionSet.Click += new System.EventHandler(this.button_PCBVersionSet_Click);
             // 
-            // button_SerialNumverSet
+            // button_SerialNumberSet
             // 
-            this.button_SerialNumverSet.Location = new System.Drawing.Point(996, 672);
-            this.button_SerialNumverSet.Name = "button_SerialNumverSet";
-            this.button_SerialNumverSet.Size = new System.Drawing.Size(75, 23);
-            this.button_SerialNumverSet.TabIndex = 179;
-            this.button_SerialNumverSet.Text = "Apply";
-            this.button_SerialNumverSet.UseVisualStyleBackColor = true;
-            this.button_SerialNumverSet.Click += new System.EventHandler(this.button_SerialNumverSet_Click);
+            this.button_SerialNumberSet.Location = new System.Drawing.Point(996, 672);
+            this.button_SerialNumberSet.Name = "button_SerialNumberSet";
+            this.button_SerialNumberSet.Size = new System.Drawing.Size(75, 23);
+            this.button_SerialNumberSet.TabIndex = 179;
+            this.button_SerialNumberSet.Text = "Apply";
+            this.button_SerialNumberSet.UseVisualStyleBackColor = true;
+            this.button_SerialNumberSet.Click += new System.EventHandler(this.button_SerialNumberSet_Click);
             // 
             // label4
             // 
@@ -347,12 +347,12 @@ namespace TaltaRix
             this.label4.TabIndex = 177;
             this.label4.Text = "제조 일자";
             // 
-            // textBox_MunufactureDate
+            // textBox_ManufactureDate
             // 
-            this.textBox_MunufactureDate.Location = new System.Drawing.Point(867, 643);
-            this.textBox_MunufactureDate.Name = "textBox_MunufactureDate";
-            this.textBox_MunufactureDate.Size = new System.Drawing.Size(115, 21);
-            this.textBox_MunufactureDate.TabIndex = 176;
+            this.textBox_ManufactureDate.Location = new System.Drawing.Point(867, 643);
+            this.textBox_ManufactureDate.Name = "textBox_ManufactureDate";
+            this.textBox_ManufactureDate.Size = new System.Drawing.Size(115, 21);
+            this.textBox_ManufactureDate.TabIndex = 176;
             // 
             // label5
             // 
@@ -1269,7 +1269,7 @@ namespace TaltaRix
             this.groupBox3.Controls.Add(this.button_Expansion);
             this.groupBox3.Controls.Add(this.button_FileLoad);
             this.groupBox3.Controls.Add(this.button_FileSave);
-            this.groupBox3.Controls.Add(this.button_Initalize);
+            this.groupBox3.Controls.Add(this.button_Initialize);
             this.groupBox3.Location = new System.Drawing.Point(334, 71);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(429, 113);
@@ -1359,15 +1359,15 @@ namespace TaltaRix
             this.button_FileSave.UseVisualStyleBackColor = true;
             this.button_FileSave.Click += new System.EventHandler(this.button_FileSave_Click);
             // 
-            // button_Initalize
+            // button_Initialize
             // 
-            this.button_Initalize.Location = new System.Drawing.Point(86, 71);
-            this.button_Initalize.Name = "button_Initalize";
-            this.button_Initalize.Size = new System.Drawing.Size(75, 23);
-            this.button_Initalize.TabIndex = 0;
-            this.button_Initalize.Text = "Initalize";
-            this.button_Initalize.UseVisualStyleBackColor = true;
-            this.button_Initalize.Click += new System.EventHandler(this.button_Initalize_Click);
+            this.button_Initialize.Location = new System.Drawing.Point(86, 71);
+            this.button_Initialize.Name = "button_Initialize";
+            this.button_Initialize.Size = new System.Drawing.Size(75, 23);
+            this.button_Initialize.TabIndex = 0;
+            this.button_Initialize.Text = "Initalize";
+            this.button_Initialize.UseVisualStyleBackColor = true;
+            this.button_Initialize.Click += new System.EventHandler(this.button_Initialize_Click);
             // 
             // dataGridView_TableSetting
             // 
@@ -1540,7 +1540,7 @@ namespace TaltaRix
         private System.Windows.Forms.Button button_Expansion;
         private System.Windows.Forms.Button button_FileLoad;
         private System.Windows.Forms.Button button_FileSave;
-        private System.Windows.Forms.Button button_Initalize;
+        private System.Windows.Forms.Button button_Initialize;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column_DB;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column_Offset;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
@@ -1579,9 +1579,9 @@ namespace TaltaRix
         public System.Windows.Forms.NumericUpDown numericUpDown_DLI_Level_High_Threshold;
         public System.Windows.Forms.NumericUpDown numericUpDown_DLI_Level_Low_Threshold;
         private System.Windows.Forms.Button button_PCBVersionSet;
-        private System.Windows.Forms.Button button_SerialNumverSet;
+        private System.Windows.Forms.Button button_SerialNumberSet;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.TextBox textBox_MunufactureDate;
+        private System.Windows.Forms.TextBox textBox_ManufactureDate;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label_SerialNumber;
         private System.Windows.Forms.TextBox textBox_PcbVersion;

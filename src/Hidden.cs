@@ -179,7 +179,7 @@ namespace TaltaRix
             dataGridView_TableSetting.ClearSelection();
         }
 
-        private void button_Initalize_Click(object sender, EventArgs e)
+        private void button_Initialize_Click(object sender, EventArgs e)
         {
             for (int i = 0; i < dataGridView_TableSetting.RowCount; i++)
             {
@@ -1366,7 +1366,7 @@ namespace TaltaRix
             }
         }
 
-        private void ExcellTableAllSave()
+        private void ExcelTableAllSave()
         {
             for (int i = 0; i < comboBox_TableName.Items.Count; i++)
             {
@@ -1387,7 +1387,7 @@ namespace TaltaRix
 
         private void button_AllExcelSave_Click(object sender, EventArgs e)
         {
-            rTh[0] = new Thread(new ThreadStart(ExcellTableAllSave));
+            rTh[0] = new Thread(new ThreadStart(ExcelTableAllSave));
 
 
             rTh[0].Start();
@@ -1395,13 +1395,13 @@ namespace TaltaRix
 
         private void button_AllExcelLoad_Click(object sender, EventArgs e)
         {
-            rTh[1] = new Thread(new ThreadStart(ExcellTableAllLoad));
+            rTh[1] = new Thread(new ThreadStart(ExcelTableAllLoad));
 
 
             rTh[1].Start();
         }
 
-        private void ExcellTableAllLoad()
+        private void ExcelTableAllLoad()
         {
             // Each table is selected, then there is a 1 s wait, the .xls is loaded, a 1 s wait, it
             // is sent to the device, and a 2 s wait. That is at least 4 s per table, about 96 s
@@ -1765,7 +1765,7 @@ namespace TaltaRix
             Sendtype = Tordero_BootProtocol.DATATYPE.Tordero_ManufactureDateSet;
 
 
-            // The date sent is the PC clock's date as yyMMdd, not textBox_MunufactureDate. The
+            // The date sent is the PC clock's date as yyMMdd, not textBox_ManufactureDate. The
             // first three bytes of DataToConvertHex's result fill bytes 5–7, and the CRC goes to
             // bytes 8–9.
             string str = (DateTime.Now.ToString("yyMMdd"));
@@ -1790,7 +1790,7 @@ namespace TaltaRix
 
         }
 
-        private void button_SerialNumverSet_Click(object sender, EventArgs e)
+        private void button_SerialNumberSet_Click(object sender, EventArgs e)
         {
             byte[] sendbuf = new byte[27];
             int i = 0;

@@ -177,7 +177,7 @@ namespace TaltaRix
 
             // The update drives its progress window, so its replies are handled on the UI thread.
             if (fileDownload != null)
-                Main_Invoke(() => fileDownload.Termianl__Operate(frame));
+                Main_Invoke(() => fileDownload.Terminal_Operate(frame));
         }
     }
 }

@@ -125,7 +125,7 @@ namespace TaltaRix
         private const byte TORDERO_RESET_LENGTH = 9;
         private const byte TORDERO_FIX_DATA_LENGTH = 4;
         /// <summary>
-        /// Bytes 0–20 are filled explicitly. Index 21 (MBIC_CHECKSHUM_INDEX) stays 0, and the
+        /// Bytes 0–20 are filled explicitly. Index 21 (MBIC_CHECKSUM_INDEX) stays 0, and the
         /// payload starts at index 22.
         /// </summary>
         private const byte MBIC_HEADER_SIZE = 22;
@@ -143,7 +143,7 @@ namespace TaltaRix
         private const byte MBIC_ERRRESPONSE = 0;
         private const byte MBIC_CMD = 0;
         private const byte MBIC_LENGTH = 0;
-        private const byte MBIC_CHECKSHUM_INDEX = 21;
+        private const byte MBIC_CHECKSUM_INDEX = 21;
         private const byte MBIC_ETX = 0x03;
         private const byte MBIC_NODE_MU = 0x80;
         private const byte MBIC_CPUVERSION = 0x00;
@@ -168,45 +168,45 @@ namespace TaltaRix
         /// </summary>
         public byte[] MBIC_HeaderMergeFunction(byte[] data, int Length)
         {
-            byte[] tordero_data_hearder = new byte[data.Length + MBIC_HEADER_SIZE + 3]; //3은 checksome 2+ETX 1
+            byte[] tordero_data_header = new byte[data.Length + MBIC_HEADER_SIZE + 3]; //3은 checksome 2+ETX 1
 
             UInt16 temp_check;      //checksome 생성
             temp_check = 0;
 
-            tordero_data_hearder[0] = MBIC_PREAMBLE0;  //preamble 4byte
-            tordero_data_hearder[1] = MBIC_PREAMBLE1;
-            tordero_data_hearder[2] = MBIC_PREAMBLE2;
-            tordero_data_hearder[3] = MBIC_PREAMBLE3;
-            tordero_data_hearder[4] = MBIC_SUBUID0;  //suid 2byte
-            tordero_data_hearder[5] = MBIC_SUBUID1;
-            tordero_data_hearder[6] = MBIC_RCODE;  //Rcode
-            tordero_data_hearder[7] = MBIC_TRID;   //Trid
-            tordero_data_hearder[8] = MBIC_SEQNUM; //Seqnum
-            tordero_data_hearder[9] = MBIC_TTL;    //ttl
-            tordero_data_hearder[10] = MBIC_TIME;  //time
-            tordero_data_hearder[11] = MBIC_ERRRESPONSE;   //err
-            tordero_data_hearder[12] = MBIC_CMD;   //cmd
-            tordero_data_hearder[13] = MBIC_LENGTH;    //length
+            tordero_data_header[0] = MBIC_PREAMBLE0;  //preamble 4byte
+            tordero_data_header[1] = MBIC_PREAMBLE1;
+            tordero_data_header[2] = MBIC_PREAMBLE2;
+            tordero_data_header[3] = MBIC_PREAMBLE3;
+            tordero_data_header[4] = MBIC_SUBUID0;  //suid 2byte
+            tordero_data_header[5] = MBIC_SUBUID1;
+            tordero_data_header[6] = MBIC_RCODE;  //Rcode
+            tordero_data_header[7] = MBIC_TRID;   //Trid
+            tordero_data_header[8] = MBIC_SEQNUM; //Seqnum
+            tordero_data_header[9] = MBIC_TTL;    //ttl
+            tordero_data_header[10] = MBIC_TIME;  //time
+            tordero_data_header[11] = MBIC_ERRRESPONSE;   //err
+            tordero_data_header[12] = MBIC_CMD;   //cmd
+            tordero_data_header[13] = MBIC_LENGTH;    //length
             // Second byte of the two-byte length field. It is left 0.
-            tordero_data_hearder[14] = 0;
+            tordero_data_header[14] = 0;
 
-            tordero_data_hearder[15] = MBIC_CPUVERSION;
-            tordero_data_hearder[16] = MBIC_CPUVERSION;
-            tordero_data_hearder[17] = MBIC_CPUVERSION;
-            tordero_data_hearder[18] = MBIC_CPUVERSION;
-            tordero_data_hearder[19] = MBIC_CPUVERSION;
-            tordero_data_hearder[20] = MBIC_CPUVERSION;
+            tordero_data_header[15] = MBIC_CPUVERSION;
+            tordero_data_header[16] = MBIC_CPUVERSION;
+            tordero_data_header[17] = MBIC_CPUVERSION;
+            tordero_data_header[18] = MBIC_CPUVERSION;
+            tordero_data_header[19] = MBIC_CPUVERSION;
+            tordero_data_header[20] = MBIC_CPUVERSION;
 
-            for (int i = 0; i < Length; i++) tordero_data_hearder[MBIC_HEADER_SIZE + i] = data[i];
+            for (int i = 0; i < Length; i++) tordero_data_header[MBIC_HEADER_SIZE + i] = data[i];
 
             // The checksum covers the header and the payload, and is written high byte first.
-            temp_check = crc16.MBIC_CRC16_Generate(tordero_data_hearder, MBIC_HEADER_SIZE + Length);
-            tordero_data_hearder[MBIC_HEADER_SIZE + Length] = Convert.ToByte((temp_check & 0xFF00) >> 8);
-            tordero_data_hearder[MBIC_HEADER_SIZE + Length + 1] = Convert.ToByte((temp_check & 0x00FF));
+            temp_check = crc16.MBIC_CRC16_Generate(tordero_data_header, MBIC_HEADER_SIZE + Length);
+            tordero_data_header[MBIC_HEADER_SIZE + Length] = Convert.ToByte((temp_check & 0xFF00) >> 8);
+            tordero_data_header[MBIC_HEADER_SIZE + Length + 1] = Convert.ToByte((temp_check & 0x00FF));
 
-            tordero_data_hearder[MBIC_HEADER_SIZE + Length + 2] = MBIC_ETX;
+            tordero_data_header[MBIC_HEADER_SIZE + Length + 2] = MBIC_ETX;
 
-            return tordero_data_hearder;
+            return tordero_data_header;
         }
         public void Tordero_Reset(object serial)
         {

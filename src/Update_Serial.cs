@@ -12,13 +12,13 @@ namespace TaltaRix
         private const byte zalsano_stx = 0xBE;
         private const byte zalsano_etx = 0xEB;
 
-        private const byte Termianl_Controller_Update_Ack = 0x11;
-        private const byte Termianl_Controller_Update_Nak = 0x22;
+        private const byte Terminal_Controller_Update_Ack = 0x11;
+        private const byte Terminal_Controller_Update_Nak = 0x22;
 
-        private const byte Termianl_Controller_FirmwareUpdateLen = 250;
+        private const byte Terminal_Controller_FirmwareUpdateLen = 250;
 
-        private const byte Termianl_Reset = 0x0A;
-        private const byte Termianl_BootStart = 0x0B;
+        private const byte Terminal_Reset = 0x0A;
+        private const byte Terminal_BootStart = 0x0B;
 
         private byte Data_Request_Val = 0;
 
@@ -81,7 +81,7 @@ namespace TaltaRix
 
 
                 // Whole 250-byte chunks only. Any remainder goes out in the final 0xEE frame.
-                FirmTotalcnt = Firmware_byte_load.Length / Termianl_Controller_FirmwareUpdateLen;
+                FirmTotalcnt = Firmware_byte_load.Length / Terminal_Controller_FirmwareUpdateLen;
                 FirmCurrcnt = 0;
                 PreFirmSendingcnt = 0;
                 FirmSendingcnt = 0;
@@ -122,17 +122,17 @@ namespace TaltaRix
             byte[] zalsano_firmware_t = new byte[255];
             byte index = 3;
             int lastlength=0;
-            lastlength = Firmware_byte_load.Length % Termianl_Controller_FirmwareUpdateLen;
+            lastlength = Firmware_byte_load.Length % Terminal_Controller_FirmwareUpdateLen;
             zalsano_firmware_t[0] = zalsano_stx;
             zalsano_firmware_t[1] = 0xDD;
 
            
 
             // After BootStart, wait two seconds before sending the first chunk.
-            if (check == Termianl_BootStart)
+            if (check == Terminal_BootStart)
                 Thread.Sleep(2000);
 
-            if (Termianl_Controller_Update_Ack == check || Termianl_BootStart == check) //Update write ok
+            if (Terminal_Controller_Update_Ack == check || Terminal_BootStart == check) //Update write ok
             {
                 // Remember where this chunk starts so a later NAK can resend it.
                 PreFirmSendingcnt = FirmSendingcnt;
@@ -143,7 +143,7 @@ namespace TaltaRix
                     zalsano_firmware_t[2] = 0xFC;
 
 
-                    for (int i = 0; i < Termianl_Controller_FirmwareUpdateLen; i++)
+                    for (int i = 0; i < Terminal_Controller_FirmwareUpdateLen; i++)
                     {
                         zalsano_firmware_t[index++] = Firmware_byte_load[FirmSendingcnt++];
                     }
@@ -204,7 +204,7 @@ namespace TaltaRix
 
                     zalsano_firmware_t[2] = 0xFC;
 
-                    for (int i = 0; i < Termianl_Controller_FirmwareUpdateLen; i++)
+                    for (int i = 0; i < Terminal_Controller_FirmwareUpdateLen; i++)
                     {
                         zalsano_firmware_t[index++] = Firmware_byte_load[FirmSendingcnt++];
                     }
@@ -269,7 +269,7 @@ namespace TaltaRix
                 
             }
         }
-        public void Termianl__Operate(byte[] Text)
+        public void Terminal_Operate(byte[] Text)
         {
             byte func;
           
@@ -278,9 +278,9 @@ namespace TaltaRix
 
             switch (func)
             {
-                case Termianl_BootStart:
-                case Termianl_Controller_Update_Ack:
-                case Termianl_Controller_Update_Nak:
+                case Terminal_BootStart:
+                case Terminal_Controller_Update_Ack:
+                case Terminal_Controller_Update_Nak:
                     if (Update_ready)
                         FirmwareUpdateCheck(func);
                     break;
@@ -337,7 +337,7 @@ namespace TaltaRix
 
                 send_file = Tordero_BootProtocol.MBIC_HeaderMergeFunction(send_file, send_file.Length);
 
-                send_file[18] = Termianl_Controller_Update_Ack;
+                send_file[18] = Terminal_Controller_Update_Ack;
 
                 data_length = 1024 + 12 + 25;
                 // The length field is data_length - 25. That is 1036 (1024 + 12) for a full block,
@@ -379,7 +379,7 @@ namespace TaltaRix
 
                 send_file = Tordero_BootProtocol.MBIC_HeaderMergeFunction(send_file, send_file.Length);
 
-                send_file[18] = Termianl_Controller_Update_Ack;
+                send_file[18] = Terminal_Controller_Update_Ack;
                 
 
                 // For a remainder of 300 bytes this gives a 337-byte frame: CRC at 334..335 and

@@ -224,7 +224,7 @@ namespace TaltaRix.Tests
             {
                 ui.Find<TextBox>("textBox_SerialNumber").Text = "AB";
                 ui.Find<TextBox>("textBox_PcbVersion").Text = "1.2";
-                ui.Find<Button>("button_SerialNumverSet").PerformClick();
+                ui.Find<Button>("button_SerialNumberSet").PerformClick();
                 ui.Find<Button>("button_PCBVersionSet").PerformClick();
                 ui.Find<Button>("button_ManufactureSet").PerformClick();
                 ui.Find<Button>("button_ZeroWrite").PerformClick();
