@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Runtime.InteropServices;
-using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
@@ -110,7 +109,7 @@ namespace TaltaRix
                 dataGridView_TableSetting.Rows.Add();
 
                 textBoxValueOut = string.Format("{0:0}", temp);
-                this.dataGridView_TableSetting[0, i].Value = Convert.ToString(textBoxValueOut) + " ℃";
+                this.dataGridView_TableSetting[0, i].Value = textBoxValueOut + " ℃";
 
 
                 temp += 5;
@@ -144,7 +143,7 @@ namespace TaltaRix
                                 dataGridView_TableSetting.Rows.Add();
 
                                 textBoxValueOut = string.Format("{0:0}", temp);
-                                this.dataGridView_TableSetting[0, i].Value = Convert.ToString(textBoxValueOut) + " dBm";
+                                this.dataGridView_TableSetting[0, i].Value = textBoxValueOut + " dBm";
 
 
                                 temp--;
@@ -159,7 +158,7 @@ namespace TaltaRix
                                 dataGridView_TableSetting.Rows.Add();
 
                                 textBoxValueOut = string.Format("{0:0}", temp);
-                                this.dataGridView_TableSetting[0, i].Value = Convert.ToString(textBoxValueOut) + " dBm";
+                                this.dataGridView_TableSetting[0, i].Value = textBoxValueOut + " dBm";
                                 temp--;
                                 this.dataGridView_TableSetting[1, i].Value = "0";
                             }
@@ -200,7 +199,7 @@ namespace TaltaRix
                 dataGridView_TableSetting.Rows.Add();
 
                 textBoxValueOut = string.Format("{0:0.0}", temp);
-                this.dataGridView_TableSetting[0, i].Value = Convert.ToString(textBoxValueOut) + " dBm";
+                this.dataGridView_TableSetting[0, i].Value = textBoxValueOut + " dBm";
                 this.dataGridView_TableSetting[1, i].Value = "0";
 
                 temp = temp + 0.5;
@@ -222,7 +221,7 @@ namespace TaltaRix
 
         private void button_Expansion_Click(object sender, EventArgs e)
         {
-            List<int> count = new List<int>();
+            List<int> count;
             int difference = 0;
 
             double last = 0;
@@ -271,19 +270,11 @@ namespace TaltaRix
             int tableTotal = 0;
             byte high, lower, data, tableRef;
             byte bandNum;
-            short serial;
+            short length;
             //테이블로케이션 dl1  dl2 dl3 dl4  ul1  ul2  ul3  ul4 Det
             //               0x40 0x41 0x42 0x43 0x50 0x51 0x52 0x53 0x00
 
-            try
-            {
-                ComboBox s = comboBox_TableName;
-                temp = s.Text;
-            }
-            catch
-            {
-                temp = comboBox_TableName.Text;
-            }
+            temp = comboBox_TableName.Text;
 
             bandNum = 0x00;
 
@@ -448,14 +439,14 @@ namespace TaltaRix
             }
             // The DET frame carries 165 (0x00 0xA5) in bytes 2–3, and 169 bytes are sent. The TEMP
             // and ATT branches overwrite this with 101 (0x65) and send 105 bytes.
-            serial = Convert.ToByte(165);
+            length = 165;
 
 
             send[0] = TORDERO_HEADER;
             send[1] = (byte)Tordero_BootProtocol.DATATYPE.ATT_TableSet;
 
-            high = Convert.ToByte((serial & 0xff00) >> 8);
-            lower = Convert.ToByte(serial & 0x00ff);
+            high = Convert.ToByte((length & 0xff00) >> 8);
+            lower = Convert.ToByte(length & 0x00ff);
 
             send[2] = high;
             send[3] = lower;
@@ -521,10 +512,10 @@ namespace TaltaRix
             }
             else if (comboBox_TableName.Text.Contains("TEMP"))
             {
-                serial = Convert.ToByte(0x65);
+                length = 0x65;
 
-                high = Convert.ToByte((serial & 0xff00) >> 8);
-                lower = Convert.ToByte(serial & 0x00ff);
+                high = Convert.ToByte((length & 0xff00) >> 8);
+                lower = Convert.ToByte(length & 0x00ff);
 
                 send[2] = high;
                 send[3] = lower;
@@ -582,10 +573,10 @@ namespace TaltaRix
             }
             else
             {
-                serial = Convert.ToByte(0x65);
+                length = 0x65;
 
-                high = Convert.ToByte((serial & 0xff00) >> 8);
-                lower = Convert.ToByte(serial & 0x00ff);
+                high = Convert.ToByte((length & 0xff00) >> 8);
+                lower = Convert.ToByte(length & 0x00ff);
 
                 send[2] = high;
                 send[3] = lower;
@@ -660,10 +651,6 @@ namespace TaltaRix
                         UpdateTableChart();
 
                     }));
-                else
-                {
-
-                }
                 Thread.Sleep(1000);
             }
 
@@ -698,7 +685,6 @@ namespace TaltaRix
         {
             // This needs a current cell, and the value is stored as a decimal rather than a
             // string.
-            int cellindex = dataGridView_TableSetting.CurrentCell.ColumnIndex;
             int rowindex = dataGridView_TableSetting.CurrentCell.RowIndex;
 
             this.dataGridView_TableSetting[1, rowindex].Value = numericUpDown_CurrentOutput.Value;
@@ -1040,8 +1026,8 @@ namespace TaltaRix
             // 0.
             read[0] = TORDERO_HEADER;
             read[1] = (byte)Tordero_BootProtocol.DATATYPE.ATT_TableGet;
-            read[2] = Convert.ToByte(0);
-            read[3] = Convert.ToByte(5);
+            read[2] = 0;
+            read[3] = 5;
             read[4] = 0x07;
             read[5] = addr;
             crc = ((TaltaRix)Owner).crc.CRC16_Generate(read, read[3]);
@@ -1061,19 +1047,13 @@ namespace TaltaRix
 
             if (count > 0)
             {
-                StringBuilder sb = new StringBuilder();
-
                 // The loop steps by two because full-row select over two columns gives two
                 // selected cells per row. This assumes SelectedCells lists both cells of a row
                 // together. The result is one unsorted row index per row, or an empty list when
                 // nothing is selected.
                 for (int i = 0; i < count; i+=2)
                 {
-                    sb.Append("Row: ");
-                    sb.Append(dataGridView_TableSetting.SelectedCells[i].RowIndex.ToString());
                     read.Add(dataGridView_TableSetting.SelectedCells[i].RowIndex);
-
-                    sb.Append(Environment.NewLine);
                 }
             }
 
@@ -1082,9 +1062,7 @@ namespace TaltaRix
 
         private void button_MultiSet_Click(object sender, EventArgs e)
         {
-            List<int> read = new List<int>();
-
-            read = DataGridViewIndexOutput();
+            List<int> read = DataGridViewIndexOutput();
 
             for (int i = 0; i < read.Count; i++)
             {
@@ -1097,9 +1075,7 @@ namespace TaltaRix
         private void button_MultiOffset_Click(object sender, EventArgs e)
         {
 
-            List<int> read = new List<int>();
-
-            read = DataGridViewIndexOutput();
+            List<int> read = DataGridViewIndexOutput();
 
             double reading = 0;
             double sum = 0;
@@ -1208,7 +1184,7 @@ namespace TaltaRix
                 {
                     for (int j = 0; j < grid.ColumnCount; j++)
                     {
-                        String value = (String)grid.Rows[i].Cells[j].ValueType.Name;
+                        String value = grid.Rows[i].Cells[j].ValueType.Name;
                         // String cells get a leading apostrophe so Excel keeps them as text.
                         if (value == "String")
                             objData[i, j] = "'" + grid.Rows[i].Cells[j].Value.ToString();
@@ -1428,11 +1404,10 @@ namespace TaltaRix
         private void button_TableAttribute_Default_Click(object sender, EventArgs e)
         {
             string str = dataGridView_TableSetting.Rows[0].Cells[0].Value.ToString();
-            string tempstr = str;
 
             // The ref is the first integer in row 0's label: "0.0 dBm" gives 0, "7 dBm" 7, "-15
             // dBm" -15 and "-10 ℃" -10. The length is the row count: 64, 33, 46 or 14.
-            Match match = Regex.Match(tempstr, @"-?\d+");
+            Match match = Regex.Match(str, @"-?\d+");
 
 
 
@@ -1655,10 +1630,6 @@ namespace TaltaRix
             {
                 ((TaltaRix)Owner).Activi_Change__Setting(null, null);
             }
-            else
-            {
-
-            }
         }
 
         /// <summary>
@@ -1669,13 +1640,13 @@ namespace TaltaRix
         {
             sendbuf[0] = TORDERO_HEADER;
 
-            sendbuf[2] = Convert.ToByte(0);
-            sendbuf[3] = Convert.ToByte(6);
+            sendbuf[2] = 0;
+            sendbuf[3] = 6;
             sendbuf[4] = 0x07;
 
             Crc16 crc_get = new Crc16();
             // The CRC count of 6 matches the length in sendbuf[3]; the CRC takes bytes 7–8.
-            UInt16 crcget = (crc_get.CRC16_Generate(sendbuf, Convert.ToByte(6)));
+            UInt16 crcget = (crc_get.CRC16_Generate(sendbuf, 6));
             sendbuf[7] = Convert.ToByte((crcget & 0xFF00) >> 8);
             sendbuf[8] = Convert.ToByte((crcget & 0x00FF));
 
@@ -1686,7 +1657,6 @@ namespace TaltaRix
         public void TableCurrentOutputSetting()
         {
 
-            ComboBox s = (ComboBox)comboBox_TableName;
             Control.CheckForIllegalCrossThreadCalls = false;
 
             // Only DET tables copy a readout from main; for other tables the box keeps its value.
@@ -1758,7 +1728,6 @@ namespace TaltaRix
         private void button_ManufactureSet_Click(object sender, EventArgs e)
         {
             byte[] sendbuf = new byte[10];
-            Button s = (Button)sender;
             ((TaltaRix)Owner).ReqTimer_Cnt = 0;
 
             Tordero_BootProtocol.DATATYPE Sendtype;
@@ -1769,7 +1738,6 @@ namespace TaltaRix
             // first three bytes of DataToConvertHex's result fill bytes 5–7, and the CRC goes to
             // bytes 8–9.
             string str = (DateTime.Now.ToString("yyMMdd"));
-            char[] ch = str.ToCharArray();
 
             sendbuf[5] = (((TaltaRix)Owner).DataToConvertHex(str)[0]);
             sendbuf[6] = (((TaltaRix)Owner).DataToConvertHex(str)[1]);
@@ -1794,7 +1762,6 @@ namespace TaltaRix
         {
             byte[] sendbuf = new byte[27];
             int i = 0;
-            Button s = (Button)sender;
             ((TaltaRix)Owner).ReqTimer_Cnt = 0;
 
             Tordero_BootProtocol.DATATYPE Sendtype;
@@ -1828,7 +1795,6 @@ namespace TaltaRix
         {
             byte[] sendbuf = new byte[9];
             int i = 0;
-            Button s = (Button)sender;
             ((TaltaRix)Owner).ReqTimer_Cnt = 0;
 
             Tordero_BootProtocol.DATATYPE Sendtype;
@@ -1861,7 +1827,6 @@ namespace TaltaRix
         {
             byte[] sendbuf = new byte[7];
             int i = 0;
-            Button s = (Button)sender;
             ((TaltaRix)Owner).ReqTimer_Cnt = 0;
 
             Tordero_BootProtocol.DATATYPE Sendtype;
