@@ -60,7 +60,6 @@ namespace TaltaRix
         /// </summary>
         public void Data_Recv_Str(string text)
         {
-            int Limit = Convert.ToInt32(LineLimit);
             try
             {
                 try
@@ -73,13 +72,13 @@ namespace TaltaRix
                 {
                     MessageBox.Show(ex.StackTrace);
                 }
-                if (tbReceived.Lines.Length > Limit)
+                if (tbReceived.Lines.Length > LineLimit)
                 {
 
                     var list = new LinkedList<string>(tbReceived.Lines);
                     // Removes from the head. For example, 503 lines with a limit of 500 drops the
                     // first 3.
-                    while (list.Count - Limit > 0)
+                    while (list.Count - LineLimit > 0)
                     {
                         list.RemoveFirst();
                     }
@@ -128,7 +127,6 @@ namespace TaltaRix
             if (checkBoxRecv.Checked == false) return;
 
             string data = "[RX]";
-            int Limit = Convert.ToInt32(LineLimit);
             try
             {
                 for (int i = 0; i < text.Length; i++)
@@ -141,10 +139,10 @@ namespace TaltaRix
                 // Here the append comes before the trim, so the box holds at most LineLimit lines
                 // afterwards.
                 tbReceived.AppendText(data);
-                if (tbReceived.Lines.Length > Limit)
+                if (tbReceived.Lines.Length > LineLimit)
                 {
                     LinkedList<string> list = new LinkedList<string>(tbReceived.Lines);
-                    while (list.Count - Limit > 0)
+                    while (list.Count - LineLimit > 0)
                     {
                         list.RemoveFirst();
                     }
@@ -190,34 +188,27 @@ namespace TaltaRix
 
             string data = "\n[TX]";
 
-            int Limit = Convert.ToInt32(LineLimit);
-            try
+            for (int i = 0; i < count; i++)
             {
-                for (int i = 0; i < count; i++)
-                {
-                    data += text[i].ToString("X2");
-                    data += " ";
-                }
-
-                tbReceived.AppendText(data + "\r\n");
-
-
-                if (tbReceived.Lines.Length > Limit)
-                {
-                    LinkedList<string> list = new LinkedList<string>(tbReceived.Lines);
-                    while (list.Count - Limit > 0)
-                    {
-                        list.RemoveFirst();
-                    }
-                    tbReceived.Lines = list.ToArray();
-                }
-
-                tbReceived.Select(tbReceived.Text.Length, 0);
-                tbReceived.ScrollToCaret();
+                data += text[i].ToString("X2");
+                data += " ";
             }
-            finally
+
+            tbReceived.AppendText(data + "\r\n");
+
+
+            if (tbReceived.Lines.Length > LineLimit)
             {
+                LinkedList<string> list = new LinkedList<string>(tbReceived.Lines);
+                while (list.Count - LineLimit > 0)
+                {
+                    list.RemoveFirst();
+                }
+                tbReceived.Lines = list.ToArray();
             }
+
+            tbReceived.Select(tbReceived.Text.Length, 0);
+            tbReceived.ScrollToCaret();
 
             GC.Collect(0, GCCollectionMode.Forced);
             GC.WaitForFullGCComplete();
@@ -258,14 +249,7 @@ namespace TaltaRix
         /// <param name="e"></param>
         private void Button_Clear_Click(object sender, EventArgs e)
         {
-            try
-            {
-                tbReceived.Text = "";
-            }
-            finally
-            {
-            }
-            
+            tbReceived.Text = "";
         }
 
         public void ascii_to_hex_radiobuttonConvert()

@@ -30,7 +30,6 @@ namespace TaltaRix
 
         public void PerformStepup(object form)
         {
-            Download_bar bar_form = (Download_bar)form;
             // The step is applied to this instance's bar, on the thread that owns it. The designer
             // sets Step to 1, so each call adds 1.
             Invoke(new MethodInvoker(Firm_Progressbar.PerformStep));

@@ -238,7 +238,6 @@ namespace TaltaRix
         /// </summary>
         public void Tordero_RF_Status_Req(object serial)
         {
-            Crc16 crc16 = new Crc16();
             this.serial = (Serial)serial;
 
             byte[] temp_data = new byte[8];

@@ -92,14 +92,6 @@ namespace TaltaRix
                 Update_ready = true;
 
                 Tordero_BootProtocol.Tordero_Reset(serial);
-                
-                try
-                {
-                }
-                catch
-                {
-                    
-                }
 
                 // Modal, so this returns the path only after the progress window closes.
                 download_Bar.ShowDialog();
@@ -233,41 +225,30 @@ namespace TaltaRix
                 }
             }
 
-            int a=0;
-
             // Bytes per percent. For example, a 25000-byte image gives 250, and 5000 bytes sent
             // shows 20 %.
-            a = Firmware_byte_load.Length / 100;
-            a = FirmSendingcnt / a;
+            int percent = FirmSendingcnt / (Firmware_byte_load.Length / 100);
 
            
 
-            download_Bar.Update_Percent(Convert.ToString(a));
+            download_Bar.Update_Percent(Convert.ToString(percent));
             
 
             // Step the bar only forward, from the last step reached up to the new percent, so each
             // step is performed once.
-            if (pretempupdateret != a)
+            if (pretempupdateret != percent)
             {
-                for (int i = Current_step; i < a; i++)
+                for (int i = Current_step; i < percent; i++)
                 {
                     download_Bar.PerformStepup(download_Bar);
                     Current_step++;
                 }
-                pretempupdateret = a;
+                pretempupdateret = percent;
             }
             
             // Send length is the length byte + 3 (STX, function code and length byte), which also
             // covers the CRC and ETX.
             serial.Serial_DataSend(zalsano_firmware_t, zalsano_firmware_t[2] + 3);
-            
-            try
-            {
-            }
-            catch
-            {
-                
-            }
         }
         public void Terminal_Operate(byte[] Text)
         {
