@@ -21,7 +21,7 @@ namespace TaltaRix
         }
 
 
-        public void FormClosed(object form)
+        public void FormClose(object form)
         {
             Download_bar bar_form = (Download_bar)form;
             // The form is closed on the thread that owns its handle, whichever thread calls this.

@@ -175,7 +175,7 @@ namespace TaltaRix
 
 
                     download_Bar.Progressbar_gauge_zero();
-                    download_Bar.FormClosed(download_Bar);
+                    download_Bar.FormClose(download_Bar);
 
                     serial.debug_hextoasciiConvert();
 

@@ -113,13 +113,13 @@ namespace TaltaRix.Tests
             ui.On(() =>
             {
                 bar.Update_label.TextChanged += (s, e) => changed.Add(Thread.CurrentThread);
-                ((Form)bar).FormClosed += (s, e) => changed.Add(Thread.CurrentThread);
+                bar.FormClosed += (s, e) => changed.Add(Thread.CurrentThread);
             });
 
             // As from an update's worker thread.
             bar.PerformStepup(bar);
             bar.Update_Percent("1");
-            bar.FormClosed(bar);
+            bar.FormClose(bar);
 
             Assert.Equal(1, ui.On(() => bar.Firm_Progressbar.Value));
             Assert.Equal(new[] { owner, owner }, ui.On(() => changed.ToArray()));
