@@ -834,7 +834,7 @@ namespace TaltaRix
 
         private void button_FileLoad_Click(object sender, EventArgs e)
         {
-            byte[] read = new byte[9];
+            byte[] read = new byte[TableGetMaxLength];
             string temp;        
             byte addr;
             UInt16 crc;

@@ -246,11 +246,11 @@ namespace TaltaRix
             temp_data[1] = (int)DATATYPE.Tordero_StatusReq;
             temp_data[2] = 0x00;
             // Length field = 8 - 4 = 4.
-            temp_data[3] = Convert.ToByte(temp_data.Length - 4);
+            temp_data[3] = Convert.ToByte(temp_data.Length - TORDERO_FIX_DATA_LENGTH);
             // The CRC covers bytes 0–3, so it must be computed after the header, type and length
             // are written. The high byte goes to index 5 and the low byte to index 6.
-            temp_data[5] = Convert.ToByte((crc16.CRC16_Generate(temp_data, temp_data.Length - 4)& 0xFF00)>> 8);
-            temp_data[6] = Convert.ToByte((crc16.CRC16_Generate(temp_data, temp_data.Length - 4) & 0x00FF));
+            temp_data[5] = Convert.ToByte((crc16.CRC16_Generate(temp_data, temp_data.Length - TORDERO_FIX_DATA_LENGTH)& 0xFF00)>> 8);
+            temp_data[6] = Convert.ToByte((crc16.CRC16_Generate(temp_data, temp_data.Length - TORDERO_FIX_DATA_LENGTH) & 0x00FF));
             temp_data[7] = TORDERO_TAILER;
 
             this.serial.Serial_DataSend(temp_data, temp_data.Length);
